@@ -76,7 +76,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
     /// Dispatches a value to the type-specific writer for its key. The cast in each case throws
     /// InvalidCastException if the value's type does not belong to that key.
     /// </summary>
-    protected internal override void Serialize(int key, object value, ProtoWriter dest)
+    protected override void Serialize(int key, object value, ProtoWriter dest)
     {
         switch(key)
         {
@@ -241,7 +241,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
     /// reader create a new instance. The enum keys 4, 12, 17, 35, 44 and 47 go through helpers,
     /// because casting a null object straight to an enum type would throw on unboxing.
     /// </summary>
-    protected internal override object Deserialize(int key, object value, ProtoReader source)
+    protected override object Deserialize(int key, object value, ProtoReader source)
     {
         switch(key)
         {

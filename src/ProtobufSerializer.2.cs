@@ -306,18 +306,18 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
 
         // field: 4 device_type
         global::ams_push.DEVICE_TYPE device_type = obj.device_type;
-        // DEVICE_ANDROID is never written: it is the default and maps to 0, so a reader that finds
-        // no field 4 gets Android back. The DEVICE_ANDROID branch below is therefore unreachable
+        // DTD_NULL is never written: it is the default and maps to 0, so a reader that finds
+        // no field 4 gets DTD_NULL back. The DTD_NULL branch below is therefore unreachable
         // from here.
-        if (device_type != global::ams_push.DEVICE_TYPE.DEVICE_ANDROID)
+        if (device_type != global::ams_push.DEVICE_TYPE.DTD_NULL)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
             var deviceValue = device_type;
-            if (deviceValue == global::ams_push.DEVICE_TYPE.DEVICE_ANDROID)
+            if (deviceValue == global::ams_push.DEVICE_TYPE.DTD_NULL)
                 global::ProtoBuf.ProtoWriter.WriteInt32(0, writer);
-            else if (deviceValue == global::ams_push.DEVICE_TYPE.DEVICE_IOS)
+            else if (deviceValue == global::ams_push.DEVICE_TYPE.DTD_WECHAT)
                 global::ProtoBuf.ProtoWriter.WriteInt32(1, writer);
-            else if (deviceValue == global::ams_push.DEVICE_TYPE.DEVICE_PC)
+            else if (deviceValue == global::ams_push.DEVICE_TYPE.DTD_QQ)
                 global::ProtoBuf.ProtoWriter.WriteInt32(2, writer);
             else
                 global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, deviceValue);

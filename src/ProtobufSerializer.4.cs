@@ -29,16 +29,16 @@ public sealed partial class ProtobufSerializer : TypeModel {
             ProtoWriter.WriteFieldHeader(3, WireType.String, writer);
             ProtoWriter.WriteBytes(device_id, writer);
         }
-        // NONE is the default and is left off the wire. A reader that sees no field 4 keeps the
+        // DTD_NULL is the default and is left off the wire. A reader that sees no field 4 keeps the
         // object's own initial device_type.
         global::ams_push.DEVICE_TYPE device_type = (global::ams_push.DEVICE_TYPE)obj.device_type;
-        if (device_type != global::ams_push.DEVICE_TYPE.NONE) {
+        if (device_type != global::ams_push.DEVICE_TYPE.DTD_NULL) {
             ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
             switch (device_type) {
-            case global::ams_push.DEVICE_TYPE.NONE: ProtoWriter.WriteInt32((int)0, writer); break;
-            case global::ams_push.DEVICE_TYPE.PC: ProtoWriter.WriteInt32((int)1, writer); break;
-            case global::ams_push.DEVICE_TYPE.PHONE: ProtoWriter.WriteInt32((int)2, writer); break;
-            // Any device_type value other than NONE, PC or PHONE throws here rather than writing a
+            case global::ams_push.DEVICE_TYPE.DTD_NULL: ProtoWriter.WriteInt32((int)0, writer); break;
+            case global::ams_push.DEVICE_TYPE.DTD_WECHAT: ProtoWriter.WriteInt32((int)1, writer); break;
+            case global::ams_push.DEVICE_TYPE.DTD_QQ: ProtoWriter.WriteInt32((int)2, writer); break;
+            // Any device_type value other than DTD_NULL, DTD_WECHAT or DTD_QQ throws here rather than writing a
             // code the other side cannot map. Adding a member to DEVICE_TYPE needs a new case here
             // and in Read.
             default: ProtoWriter.ThrowEnumException(writer, device_type); break;
@@ -49,26 +49,26 @@ public sealed partial class ProtobufSerializer : TypeModel {
             ProtoWriter.WriteFieldHeader(5, WireType.String, writer);
             ProtoWriter.WriteBytes(imei, writer);
         }
-        // For net_type the value -1 is the default, not 0. So NT_2G, whose code is 0, is still
+        // For net_type the value -1 is the default, not 0. So NETTYPE_UNAVAILABLE, whose code is 0, is still
         // written, and only -1 is skipped.
         global::ams_push.NET_TYPE net_type = (global::ams_push.NET_TYPE)obj.net_type;
-        // The -1 value has no named member, so it is compared by cast. If written, a negative
+        // The -1 value, NETTYPE_UNKNOWN, is compared by cast. If written, a negative
         // Int32 takes the full 10-byte varint form, which is one more reason to skip it.
         if (net_type != (global::ams_push.NET_TYPE)(-1)) {
             ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
             switch (net_type) {
             case (global::ams_push.NET_TYPE)(-1): ProtoWriter.WriteInt32((int)-1, writer); break;
-            case global::ams_push.NET_TYPE.NT_2G: ProtoWriter.WriteInt32((int)0, writer); break;
-            case global::ams_push.NET_TYPE.NT_3G: ProtoWriter.WriteInt32((int)1, writer); break;
-            case global::ams_push.NET_TYPE.NT_GPRS: ProtoWriter.WriteInt32((int)2, writer); break;
-            case global::ams_push.NET_TYPE.NT_KJD: ProtoWriter.WriteInt32((int)3, writer); break;
-            case global::ams_push.NET_TYPE.NT_MOBILE: ProtoWriter.WriteInt32((int)4, writer); break;
-            case global::ams_push.NET_TYPE.NT_OTHER: ProtoWriter.WriteInt32((int)5, writer); break;
-            case global::ams_push.NET_TYPE.NT_WIFI: ProtoWriter.WriteInt32((int)6, writer); break;
-            case global::ams_push.NET_TYPE.NT_WIFILT5: ProtoWriter.WriteInt32((int)7, writer); break;
-            case global::ams_push.NET_TYPE.NT_WIFILT802_11G: ProtoWriter.WriteInt32((int)8, writer); break;
-            case global::ams_push.NET_TYPE.NT_WIFILT80211G: ProtoWriter.WriteInt32((int)9, writer); break;
-            case global::ams_push.NET_TYPE.NT_WIFIUN: ProtoWriter.WriteInt32((int)10, writer); break;
+            case global::ams_push.NET_TYPE.NETTYPE_UNAVAILABLE: ProtoWriter.WriteInt32((int)0, writer); break;
+            case global::ams_push.NET_TYPE.NETTYPE_WIFI: ProtoWriter.WriteInt32((int)1, writer); break;
+            case global::ams_push.NET_TYPE.NETTYPE_2G: ProtoWriter.WriteInt32((int)2, writer); break;
+            case global::ams_push.NET_TYPE.NETTYPE_3G: ProtoWriter.WriteInt32((int)3, writer); break;
+            case global::ams_push.NET_TYPE.NETTYPE_4G: ProtoWriter.WriteInt32((int)4, writer); break;
+            case global::ams_push.NET_TYPE.NETTYPE_5G: ProtoWriter.WriteInt32((int)5, writer); break;
+            case global::ams_push.NET_TYPE.NETTYPE_WAP: ProtoWriter.WriteInt32((int)6, writer); break;
+            case global::ams_push.NET_TYPE.NETTYPE_LAN: ProtoWriter.WriteInt32((int)7, writer); break;
+            case global::ams_push.NET_TYPE.NETTYPE_CONNECTED: ProtoWriter.WriteInt32((int)8, writer); break;
+            case global::ams_push.NET_TYPE.NETTYPE_NOT_CONNECTED: ProtoWriter.WriteInt32((int)9, writer); break;
+            case global::ams_push.NET_TYPE.NETTYPE_REACHABLE_VIA_CELLULAR_DATA_CONNECTION: ProtoWriter.WriteInt32((int)10, writer); break;
             // net_type codes must stay in step with the read switch in Read. A value outside
             // -1..10 throws instead of being sent.
             default: ProtoWriter.ThrowEnumException(writer, net_type); break;
@@ -189,9 +189,9 @@ public sealed partial class ProtobufSerializer : TypeModel {
             // know throws instead of storing an undefined enum value.
             int deviceType = reader.ReadInt32();
             switch (deviceType) {
-            case (int)0: obj.device_type = global::ams_push.DEVICE_TYPE.NONE; break;
-            case (int)1: obj.device_type = global::ams_push.DEVICE_TYPE.PC; break;
-            case (int)2: obj.device_type = global::ams_push.DEVICE_TYPE.PHONE; break;
+            case (int)0: obj.device_type = global::ams_push.DEVICE_TYPE.DTD_NULL; break;
+            case (int)1: obj.device_type = global::ams_push.DEVICE_TYPE.DTD_WECHAT; break;
+            case (int)2: obj.device_type = global::ams_push.DEVICE_TYPE.DTD_QQ; break;
             default: reader.ThrowEnumException(typeof(global::ams_push.DEVICE_TYPE), deviceType); break;
             }
             break;
@@ -204,19 +204,19 @@ public sealed partial class ProtobufSerializer : TypeModel {
             if (obj == null) ProtoReader.NoteObject(obj = new global::ams_push.ClientLoginReq(), reader);
             int netType = reader.ReadInt32();
             switch (netType) {
-            // A code of -1 maps back to the unnamed default, mirroring the write side.
+            // A code of -1 maps back to the default NETTYPE_UNKNOWN, mirroring the write side.
             case (int)-1: obj.net_type = (global::ams_push.NET_TYPE)(-1); break;
-            case (int)0: obj.net_type = global::ams_push.NET_TYPE.NT_2G; break;
-            case (int)1: obj.net_type = global::ams_push.NET_TYPE.NT_3G; break;
-            case (int)2: obj.net_type = global::ams_push.NET_TYPE.NT_GPRS; break;
-            case (int)3: obj.net_type = global::ams_push.NET_TYPE.NT_KJD; break;
-            case (int)4: obj.net_type = global::ams_push.NET_TYPE.NT_MOBILE; break;
-            case (int)5: obj.net_type = global::ams_push.NET_TYPE.NT_OTHER; break;
-            case (int)6: obj.net_type = global::ams_push.NET_TYPE.NT_WIFI; break;
-            case (int)7: obj.net_type = global::ams_push.NET_TYPE.NT_WIFILT5; break;
-            case (int)8: obj.net_type = global::ams_push.NET_TYPE.NT_WIFILT802_11G; break;
-            case (int)9: obj.net_type = global::ams_push.NET_TYPE.NT_WIFILT80211G; break;
-            case (int)10: obj.net_type = global::ams_push.NET_TYPE.NT_WIFIUN; break;
+            case (int)0: obj.net_type = global::ams_push.NET_TYPE.NETTYPE_UNAVAILABLE; break;
+            case (int)1: obj.net_type = global::ams_push.NET_TYPE.NETTYPE_WIFI; break;
+            case (int)2: obj.net_type = global::ams_push.NET_TYPE.NETTYPE_2G; break;
+            case (int)3: obj.net_type = global::ams_push.NET_TYPE.NETTYPE_3G; break;
+            case (int)4: obj.net_type = global::ams_push.NET_TYPE.NETTYPE_4G; break;
+            case (int)5: obj.net_type = global::ams_push.NET_TYPE.NETTYPE_5G; break;
+            case (int)6: obj.net_type = global::ams_push.NET_TYPE.NETTYPE_WAP; break;
+            case (int)7: obj.net_type = global::ams_push.NET_TYPE.NETTYPE_LAN; break;
+            case (int)8: obj.net_type = global::ams_push.NET_TYPE.NETTYPE_CONNECTED; break;
+            case (int)9: obj.net_type = global::ams_push.NET_TYPE.NETTYPE_NOT_CONNECTED; break;
+            case (int)10: obj.net_type = global::ams_push.NET_TYPE.NETTYPE_REACHABLE_VIA_CELLULAR_DATA_CONNECTION; break;
             default: reader.ThrowEnumException(typeof(global::ams_push.NET_TYPE), netType); break;
             }
             break;

@@ -508,7 +508,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
         // included, is written as a 64-bit varint.
         long fieldVal = instance.ret;
         if (fieldVal != 0L) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt64(fieldVal, dest);
         }
 

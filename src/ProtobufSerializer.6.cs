@@ -28,47 +28,47 @@ public sealed partial class ProtobufSerializer : TypeModel
             // Each field is a header (field number plus length-prefixed wire type) followed by the
             // byte payload. Changing the wire type here without changing it on every peer makes
             // them mis-skip or mis-read the field.
-            ProtoWriter.WriteFieldHeader(1, WireType.LengthPrefixed, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
             ProtoWriter.WriteBytes(instance.iGoodsId, dest);
         }
         if (instance.iActionId != null)
         {
-            ProtoWriter.WriteFieldHeader(2, WireType.LengthPrefixed, dest);
+            ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
             ProtoWriter.WriteBytes(instance.iActionId, dest);
         }
         if (instance.sActionNo != null)
         {
-            ProtoWriter.WriteFieldHeader(3, WireType.LengthPrefixed, dest);
+            ProtoWriter.WriteFieldHeader(3, WireType.String, dest);
             ProtoWriter.WriteBytes(instance.sActionNo, dest);
         }
         if (instance.dtBeginTime != null)
         {
-            ProtoWriter.WriteFieldHeader(4, WireType.LengthPrefixed, dest);
+            ProtoWriter.WriteFieldHeader(4, WireType.String, dest);
             ProtoWriter.WriteBytes(instance.dtBeginTime, dest);
         }
         if (instance.dtEndTime != null)
         {
-            ProtoWriter.WriteFieldHeader(5, WireType.LengthPrefixed, dest);
+            ProtoWriter.WriteFieldHeader(5, WireType.String, dest);
             ProtoWriter.WriteBytes(instance.dtEndTime, dest);
         }
         if (instance.sGoodsName != null)
         {
-            ProtoWriter.WriteFieldHeader(6, WireType.LengthPrefixed, dest);
+            ProtoWriter.WriteFieldHeader(6, WireType.String, dest);
             ProtoWriter.WriteBytes(instance.sGoodsName, dest);
         }
         if (instance.sGoodsPic != null)
         {
-            ProtoWriter.WriteFieldHeader(7, WireType.LengthPrefixed, dest);
+            ProtoWriter.WriteFieldHeader(7, WireType.String, dest);
             ProtoWriter.WriteBytes(instance.sGoodsPic, dest);
         }
         if (instance.sPrice != null)
         {
-            ProtoWriter.WriteFieldHeader(8, WireType.LengthPrefixed, dest);
+            ProtoWriter.WriteFieldHeader(8, WireType.String, dest);
             ProtoWriter.WriteBytes(instance.sPrice, dest);
         }
         if (instance.sRealPrice != null)
         {
-            ProtoWriter.WriteFieldHeader(9, WireType.LengthPrefixed, dest);
+            ProtoWriter.WriteFieldHeader(9, WireType.String, dest);
             ProtoWriter.WriteBytes(instance.sRealPrice, dest);
         }
         // A null list writes nothing. An empty list also writes nothing, so the reader cannot tell
@@ -80,7 +80,7 @@ public sealed partial class ProtobufSerializer : TypeModel
             // own length-delimited sub-message. Field 10 appears once per element, in list order.
             foreach (GPMGoodsDetail item in details)
             {
-                ProtoWriter.WriteFieldHeader(10, WireType.LengthPrefixed, dest);
+                ProtoWriter.WriteFieldHeader(10, WireType.String, dest);
                 // The sub-item token brackets the nested message so that its length prefix covers
                 // exactly the bytes written by the nested Write. Start and End must stay paired
                 // around that call.
@@ -91,72 +91,72 @@ public sealed partial class ProtobufSerializer : TypeModel
         }
         if (instance.sGoodsDesc != null)
         {
-            ProtoWriter.WriteFieldHeader(11, WireType.LengthPrefixed, dest);
+            ProtoWriter.WriteFieldHeader(11, WireType.String, dest);
             ProtoWriter.WriteBytes(instance.sGoodsDesc, dest);
         }
         if (instance.picmd5val != null)
         {
-            ProtoWriter.WriteFieldHeader(12, WireType.LengthPrefixed, dest);
+            ProtoWriter.WriteFieldHeader(12, WireType.String, dest);
             ProtoWriter.WriteBytes(instance.picmd5val, dest);
         }
         if (instance.productid != null)
         {
-            ProtoWriter.WriteFieldHeader(13, WireType.LengthPrefixed, dest);
+            ProtoWriter.WriteFieldHeader(13, WireType.String, dest);
             ProtoWriter.WriteBytes(instance.productid, dest);
         }
         if (instance.cur_buy_num != null)
         {
-            ProtoWriter.WriteFieldHeader(14, WireType.LengthPrefixed, dest);
+            ProtoWriter.WriteFieldHeader(14, WireType.String, dest);
             ProtoWriter.WriteBytes(instance.cur_buy_num, dest);
         }
         if (instance.max_buy_num != null)
         {
-            ProtoWriter.WriteFieldHeader(15, WireType.LengthPrefixed, dest);
+            ProtoWriter.WriteFieldHeader(15, WireType.String, dest);
             ProtoWriter.WriteBytes(instance.max_buy_num, dest);
         }
         if (instance.currency_type != null)
         {
-            ProtoWriter.WriteFieldHeader(16, WireType.LengthPrefixed, dest);
+            ProtoWriter.WriteFieldHeader(16, WireType.String, dest);
             ProtoWriter.WriteBytes(instance.currency_type, dest);
         }
         if (instance.limittype != null)
         {
-            ProtoWriter.WriteFieldHeader(17, WireType.LengthPrefixed, dest);
+            ProtoWriter.WriteFieldHeader(17, WireType.String, dest);
             ProtoWriter.WriteBytes(instance.limittype, dest);
         }
         if (instance.sGoodsDesc2 != null)
         {
-            ProtoWriter.WriteFieldHeader(18, WireType.LengthPrefixed, dest);
+            ProtoWriter.WriteFieldHeader(18, WireType.String, dest);
             ProtoWriter.WriteBytes(instance.sGoodsDesc2, dest);
         }
         if (instance.iMinLevel != null)
         {
-            ProtoWriter.WriteFieldHeader(19, WireType.LengthPrefixed, dest);
+            ProtoWriter.WriteFieldHeader(19, WireType.String, dest);
             ProtoWriter.WriteBytes(instance.iMinLevel, dest);
         }
         if (instance.iMaxLevel != null)
         {
-            ProtoWriter.WriteFieldHeader(20, WireType.LengthPrefixed, dest);
+            ProtoWriter.WriteFieldHeader(20, WireType.String, dest);
             ProtoWriter.WriteBytes(instance.iMaxLevel, dest);
         }
         if (instance.iMinCapability != null)
         {
-            ProtoWriter.WriteFieldHeader(21, WireType.LengthPrefixed, dest);
+            ProtoWriter.WriteFieldHeader(21, WireType.String, dest);
             ProtoWriter.WriteBytes(instance.iMinCapability, dest);
         }
         if (instance.iMaxCapability != null)
         {
-            ProtoWriter.WriteFieldHeader(22, WireType.LengthPrefixed, dest);
+            ProtoWriter.WriteFieldHeader(22, WireType.String, dest);
             ProtoWriter.WriteBytes(instance.iMaxCapability, dest);
         }
         if (instance.GoodsDetailDesc != null)
         {
-            ProtoWriter.WriteFieldHeader(23, WireType.LengthPrefixed, dest);
+            ProtoWriter.WriteFieldHeader(23, WireType.String, dest);
             ProtoWriter.WriteBytes(instance.GoodsDetailDesc, dest);
         }
         if (instance.GamePicId != null)
         {
-            ProtoWriter.WriteFieldHeader(24, WireType.LengthPrefixed, dest);
+            ProtoWriter.WriteFieldHeader(24, WireType.String, dest);
             ProtoWriter.WriteBytes(instance.GamePicId, dest);
         }
         // Unknown fields captured by an earlier Read are written back after the known ones. This
@@ -513,67 +513,67 @@ public sealed partial class ProtobufSerializer : TypeModel
         // fields.
         if (instance.gameappid != null)
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.LengthPrefixed, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
             ProtoWriter.WriteBytes(instance.gameappid, dest);
         }
         if (instance.actionid != null)
         {
-            ProtoWriter.WriteFieldHeader(2, WireType.LengthPrefixed, dest);
+            ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
             ProtoWriter.WriteBytes(instance.actionid, dest);
         }
         if (instance._output_fmt != null)
         {
-            ProtoWriter.WriteFieldHeader(3, WireType.LengthPrefixed, dest);
+            ProtoWriter.WriteFieldHeader(3, WireType.String, dest);
             ProtoWriter.WriteBytes(instance._output_fmt, dest);
         }
         if (instance.page_num != null)
         {
-            ProtoWriter.WriteFieldHeader(4, WireType.LengthPrefixed, dest);
+            ProtoWriter.WriteFieldHeader(4, WireType.String, dest);
             ProtoWriter.WriteBytes(instance.page_num, dest);
         }
         if (instance.page_size != null)
         {
-            ProtoWriter.WriteFieldHeader(5, WireType.LengthPrefixed, dest);
+            ProtoWriter.WriteFieldHeader(5, WireType.String, dest);
             ProtoWriter.WriteBytes(instance.page_size, dest);
         }
         if (instance.zone_type != null)
         {
-            ProtoWriter.WriteFieldHeader(6, WireType.LengthPrefixed, dest);
+            ProtoWriter.WriteFieldHeader(6, WireType.String, dest);
             ProtoWriter.WriteBytes(instance.zone_type, dest);
         }
         if (instance.zoneid != null)
         {
-            ProtoWriter.WriteFieldHeader(7, WireType.LengthPrefixed, dest);
+            ProtoWriter.WriteFieldHeader(7, WireType.String, dest);
             ProtoWriter.WriteBytes(instance.zoneid, dest);
         }
         if (instance.partition != null)
         {
-            ProtoWriter.WriteFieldHeader(8, WireType.LengthPrefixed, dest);
+            ProtoWriter.WriteFieldHeader(8, WireType.String, dest);
             ProtoWriter.WriteBytes(instance.partition, dest);
         }
         if (instance.roleid != null)
         {
-            ProtoWriter.WriteFieldHeader(9, WireType.LengthPrefixed, dest);
+            ProtoWriter.WriteFieldHeader(9, WireType.String, dest);
             ProtoWriter.WriteBytes(instance.roleid, dest);
         }
         if (instance.uin != null)
         {
-            ProtoWriter.WriteFieldHeader(10, WireType.LengthPrefixed, dest);
+            ProtoWriter.WriteFieldHeader(10, WireType.String, dest);
             ProtoWriter.WriteBytes(instance.uin, dest);
         }
         if (instance.plat != null)
         {
-            ProtoWriter.WriteFieldHeader(11, WireType.LengthPrefixed, dest);
+            ProtoWriter.WriteFieldHeader(11, WireType.String, dest);
             ProtoWriter.WriteBytes(instance.plat, dest);
         }
         if (instance.md5val != null)
         {
-            ProtoWriter.WriteFieldHeader(12, WireType.LengthPrefixed, dest);
+            ProtoWriter.WriteFieldHeader(12, WireType.String, dest);
             ProtoWriter.WriteBytes(instance.md5val, dest);
         }
         if (instance.act_descmd5val != null)
         {
-            ProtoWriter.WriteFieldHeader(13, WireType.LengthPrefixed, dest);
+            ProtoWriter.WriteFieldHeader(13, WireType.String, dest);
             ProtoWriter.WriteBytes(instance.act_descmd5val, dest);
         }
         // Unknown fields kept from a previous Read are written last, so relaying a request

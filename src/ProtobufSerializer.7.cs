@@ -14,7 +14,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
         // takes two bytes: header 0x08, that is (1 << 3) | 0, then 0x01. A negative ret is
         // sign-extended to a 10-byte varint.
         if (intVal != default(long)) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt64(intVal, writer);
         }
         byte[] byteVal = value.msg;
@@ -352,7 +352,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
         // req_num is written as stored, independent of reqs.Count, and a value of 0 is omitted.
         int intVal = value.req_num;
         if (intVal != default(int)) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(intVal, writer);
         }
         System.Collections.Generic.List<ams_push.IDIPCMDReq> repeatedVal = value.reqs;
@@ -439,7 +439,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
         // rsp_num is written as stored, independent of rsps.Count; 0 is omitted.
         int intVal = value.rsp_num;
         if (intVal != default(int)) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(intVal, writer);
         }
         System.Collections.Generic.List<ams_push.IDIPCMDRsp> repeatedVal = value.rsps;
@@ -517,7 +517,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
         int intVal = value.serial;
         // A serial of 0 is omitted, and a negative serial is sign-extended to a 10-byte varint.
         if (intVal != default(int)) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(intVal, writer);
         }
         byte[] byteVal = value.req;
@@ -586,7 +586,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
         }
         int intVal = value.serial;
         if (intVal != default(int)) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(intVal, writer);
         }
         byte[] byteVal = value.rsp;

@@ -14,11 +14,11 @@ public sealed partial class ProtobufSerializer : TypeModel
         // Numeric fields use default-value suppression: a zero is never written, so on the wire a
         // zero and an absent field look the same, and a reader sees zero either way.
         long tmp = value.iAmsActivityId;
-        if (tmp != default(long)) { ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer); ProtoWriter.WriteInt64(tmp, writer); }
+        if (tmp != default(long)) { ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer); ProtoWriter.WriteInt64(tmp, writer); }
         tmp = value.iModuleId;
-        if (tmp != default(long)) { ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer); ProtoWriter.WriteInt64(tmp, writer); }
+        if (tmp != default(long)) { ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer); ProtoWriter.WriteInt64(tmp, writer); }
         tmp = value.iPackageGroupId;
-        if (tmp != default(long)) { ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer); ProtoWriter.WriteInt64(tmp, writer); }
+        if (tmp != default(long)) { ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer); ProtoWriter.WriteInt64(tmp, writer); }
         // Byte fields are suppressed only when null. An empty array is still written as a header
         // plus a zero length, so null and empty survive a round trip as different values.
         byte[] tmp2 = value.iPackageGroupIdList;
@@ -26,7 +26,7 @@ public sealed partial class ProtobufSerializer : TypeModel
         // schema; renumbering a field breaks compatibility with data that is already encoded.
         if (tmp2 != null) { ProtoWriter.WriteFieldHeader(4, WireType.String, writer); ProtoWriter.WriteBytes(tmp2, writer); }
         tmp = value.sPackageNum;
-        if (tmp != default(long)) { ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer); ProtoWriter.WriteInt64(tmp, writer); }
+        if (tmp != default(long)) { ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer); ProtoWriter.WriteInt64(tmp, writer); }
         // iUin is carried as a length-delimited byte field, not a varint, even though iBaseUin
         // below is numeric; the two must not be swapped without changing both sides.
         tmp2 = value.iUin;
@@ -64,7 +64,7 @@ public sealed partial class ProtobufSerializer : TypeModel
         // Field 22 is written between fields 21 and 23 as a varint; writing in ascending field
         // order keeps the output in canonical order, though readers accept any order.
         tmp = value.iBaseUin;
-        if (tmp != default(long)) { ProtoWriter.WriteFieldHeader(22, WireType.Varint, writer); ProtoWriter.WriteInt64(tmp, writer); }
+        if (tmp != default(long)) { ProtoWriter.WriteFieldHeader(22, WireType.Variant, writer); ProtoWriter.WriteInt64(tmp, writer); }
         tmp2 = value.sSendPlatId;
         if (tmp2 != null) { ProtoWriter.WriteFieldHeader(23, WireType.String, writer); ProtoWriter.WriteBytes(tmp2, writer); }
         tmp2 = value.iSendUin;
@@ -239,19 +239,19 @@ public sealed partial class ProtobufSerializer : TypeModel
         // dropped without notice.
         if (value.GetType() != typeof(LotteryRsp)) ThrowUnexpectedSubtype(typeof(LotteryRsp), value.GetType());
         long tmp = value.iRet;
-        if (tmp != default(long)) { ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer); ProtoWriter.WriteInt64(tmp, writer); }
+        if (tmp != default(long)) { ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer); ProtoWriter.WriteInt64(tmp, writer); }
         // bHasSendFailItem is sent as a 64-bit varint, not a bool. A false or zero value is
         // omitted, and any non-zero value is kept exactly as given.
         tmp = value.bHasSendFailItem;
-        if (tmp != default(long)) { ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer); ProtoWriter.WriteInt64(tmp, writer); }
+        if (tmp != default(long)) { ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer); ProtoWriter.WriteInt64(tmp, writer); }
         byte[] tmp2 = value.sMsg;
         if (tmp2 != null) { ProtoWriter.WriteFieldHeader(3, WireType.String, writer); ProtoWriter.WriteBytes(tmp2, writer); }
         tmp = value.iActivityId;
-        if (tmp != default(long)) { ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer); ProtoWriter.WriteInt64(tmp, writer); }
+        if (tmp != default(long)) { ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer); ProtoWriter.WriteInt64(tmp, writer); }
         tmp = value.iPackageGroupId;
-        if (tmp != default(long)) { ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer); ProtoWriter.WriteInt64(tmp, writer); }
+        if (tmp != default(long)) { ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer); ProtoWriter.WriteInt64(tmp, writer); }
         tmp = value.iPackageId;
-        if (tmp != default(long)) { ProtoWriter.WriteFieldHeader(6, WireType.Varint, writer); ProtoWriter.WriteInt64(tmp, writer); }
+        if (tmp != default(long)) { ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer); ProtoWriter.WriteInt64(tmp, writer); }
         // iPackageIdCnt is carried as bytes even though its name suggests a count; its wire type
         // must stay length-delimited to match Read.
         tmp2 = value.iPackageIdCnt;
@@ -259,11 +259,11 @@ public sealed partial class ProtobufSerializer : TypeModel
         tmp2 = value.sPackageName;
         if (tmp2 != null) { ProtoWriter.WriteFieldHeader(8, WireType.String, writer); ProtoWriter.WriteBytes(tmp2, writer); }
         tmp = value.iPackageNum;
-        if (tmp != default(long)) { ProtoWriter.WriteFieldHeader(9, WireType.Varint, writer); ProtoWriter.WriteInt64(tmp, writer); }
+        if (tmp != default(long)) { ProtoWriter.WriteFieldHeader(9, WireType.Variant, writer); ProtoWriter.WriteInt64(tmp, writer); }
         // sPackageRealFlag is numeric despite its prefix, so zero is suppressed like the other
         // integers.
         tmp = value.sPackageRealFlag;
-        if (tmp != default(long)) { ProtoWriter.WriteFieldHeader(10, WireType.Varint, writer); ProtoWriter.WriteInt64(tmp, writer); }
+        if (tmp != default(long)) { ProtoWriter.WriteFieldHeader(10, WireType.Variant, writer); ProtoWriter.WriteInt64(tmp, writer); }
         tmp2 = value.sPackageCDkey;
         if (tmp2 != null) { ProtoWriter.WriteFieldHeader(11, WireType.String, writer); ProtoWriter.WriteBytes(tmp2, writer); }
         tmp2 = value.dTimeNow;
@@ -273,7 +273,7 @@ public sealed partial class ProtobufSerializer : TypeModel
         // costtime is last among the known fields; an iRet or costtime of zero never reaches the
         // wire, so readers must treat a missing field as zero.
         tmp = value.costtime;
-        if (tmp != default(long)) { ProtoWriter.WriteFieldHeader(14, WireType.Varint, writer); ProtoWriter.WriteInt64(tmp, writer); }
+        if (tmp != default(long)) { ProtoWriter.WriteFieldHeader(14, WireType.Variant, writer); ProtoWriter.WriteInt64(tmp, writer); }
         // Unknown fields from an earlier read of this response are re-emitted after the known
         // ones.
         ProtoWriter.AppendExtensionData(value, writer);

@@ -3,8 +3,7 @@ using global::System.Collections.Generic;
 using global::ProtoBuf;
 using global::ProtoBuf.Meta;
 
-namespace ams_push
-{
+using ams_push;
   public sealed partial class ProtobufSerializer : TypeModel
   {
     private static readonly Dictionary<Type, int> knownTypes;
@@ -24,7 +23,7 @@ namespace ams_push
       bool flag = a.is_qualified;
       if (flag)
       {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
         global::ProtoBuf.ProtoWriter.WriteBoolean(flag, b);
       }
       long num1 = a.cur_val;
@@ -33,13 +32,13 @@ namespace ams_push
       // bytes.
       if (num1 != 0L)
       {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.Varint, b);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
         global::ProtoBuf.ProtoWriter.WriteInt64(num1, b);
       }
       long num2 = a.obj_val;
       if (num2 != 0L)
       {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, WireType.Varint, b);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, WireType.Variant, b);
         global::ProtoBuf.ProtoWriter.WriteInt64(num2, b);
       }
       byte[] numArray = a.uint_name;
@@ -152,13 +151,13 @@ namespace ams_push
       long num1 = a.flow_id;
       if (num1 != 0L)
       {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
         global::ProtoBuf.ProtoWriter.WriteInt64(num1, b);
       }
       long num2 = a.can_get;
       if (num2 != 0L)
       {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.Varint, b);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
         global::ProtoBuf.ProtoWriter.WriteInt64(num2, b);
       }
       List<ActCondInfo> conditionInfo = a.condition_info;
@@ -178,7 +177,7 @@ namespace ams_push
       long num3 = a.show_type;
       if (num3 != 0L)
       {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, WireType.Varint, b);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, WireType.Variant, b);
         global::ProtoBuf.ProtoWriter.WriteInt64(num3, b);
       }
       byte[] flowname = a.flowname;
@@ -402,19 +401,19 @@ namespace ams_push
       uint num1 = a.act_beg_time;
       if (num1 != 0U)
       {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, WireType.Varint, b);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, WireType.Variant, b);
         global::ProtoBuf.ProtoWriter.WriteUInt32(num1, b);
       }
       uint num2 = a.act_end_time;
       if (num2 != 0U)
       {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, WireType.Varint, b);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, WireType.Variant, b);
         global::ProtoBuf.ProtoWriter.WriteUInt32(num2, b);
       }
       uint num3 = a.user_finish_time;
       if (num3 != 0U)
       {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, WireType.Varint, b);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, WireType.Variant, b);
         global::ProtoBuf.ProtoWriter.WriteUInt32(num3, b);
       }
       List<ActCondInfo> conditionInfo = a.condition_info;
@@ -450,7 +449,7 @@ namespace ams_push
       long num4 = a.act_style;
       if (num4 != 0L)
       {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(11, WireType.Varint, b);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(11, WireType.Variant, b);
         global::ProtoBuf.ProtoWriter.WriteInt64(num4, b);
       }
       byte[] numArray6 = a.pic_url;
@@ -462,13 +461,13 @@ namespace ams_push
       long num5 = a.pic_timestamp;
       if (num5 != 0L)
       {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(13, WireType.Varint, b);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(13, WireType.Variant, b);
         global::ProtoBuf.ProtoWriter.WriteInt64(num5, b);
       }
       long num6 = a.showflag;
       if (num6 != 0L)
       {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(14, WireType.Varint, b);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(14, WireType.Variant, b);
         global::ProtoBuf.ProtoWriter.WriteInt64(num6, b);
       }
       byte[] numArray7 = a.titleicon;
@@ -510,7 +509,7 @@ namespace ams_push
       long num7 = a.info_id;
       if (num7 != 0L)
       {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(21, WireType.Varint, b);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(21, WireType.Variant, b);
         global::ProtoBuf.ProtoWriter.WriteInt64(num7, b);
       }
       // Field numbers jump from 21 to 23 here. Changing a number would break compatibility with
@@ -518,13 +517,13 @@ namespace ams_push
       uint num8 = a.realicon;
       if (num8 != 0U)
       {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(23, WireType.Varint, b);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(23, WireType.Variant, b);
         global::ProtoBuf.ProtoWriter.WriteUInt32(num8, b);
       }
       uint num9 = a.status;
       if (num9 != 0U)
       {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(24, WireType.Varint, b);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(24, WireType.Variant, b);
         global::ProtoBuf.ProtoWriter.WriteUInt32(num9, b);
       }
       List<byte[]> extendFields = a.extend_fields;
@@ -972,4 +971,3 @@ namespace ams_push
       return a;
     }
   }
-}

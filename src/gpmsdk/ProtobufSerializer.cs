@@ -1,4 +1,3 @@
-namespace gpmsdk {
 	using i32 = global::System.Int32;
 	using ProtoBuf;
 	using ProtoBuf.Meta;
@@ -76,7 +75,7 @@ namespace gpmsdk {
 			long c; c = a.ret;
 			// A zero ret is not written, which is the proto3-style default; reading an absent
 			// field 1 leaves ret at whatever the target already holds, zero for a new object.
-			if(c!=0) { ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Varint, b); ProtoBuf.ProtoWriter.WriteInt64(c, b); }
+			if(c!=0) { ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, b); ProtoBuf.ProtoWriter.WriteInt64(c, b); }
 			byte[] d; d = a.err_msg;
 			// A null array is skipped but an empty array is written as a zero-length field, so
 			// null and empty stay distinct across a round trip.
@@ -123,13 +122,13 @@ namespace gpmsdk {
 		/// </summary>
 		private static void Write(global::ams_push.ControlInfo a, ProtoBuf.ProtoWriter b) { if(a.GetType()!=typeof(global::ams_push.ControlInfo)) { TypeModel.ThrowUnexpectedSubtype(typeof(global::ams_push.ControlInfo), a.GetType()); }
 			long c; c = a.log_report_level;
-			if(c!=0) { ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Varint, b); ProtoBuf.ProtoWriter.WriteInt64(c, b); }
+			if(c!=0) { ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, b); ProtoBuf.ProtoWriter.WriteInt64(c, b); }
 			long d; d = a.statics_report_level;
-			if(d!=0) { ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.Varint, b); ProtoBuf.ProtoWriter.WriteInt64(d, b); }
+			if(d!=0) { ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.Variant, b); ProtoBuf.ProtoWriter.WriteInt64(d, b); }
 			long e; e = a.polling_interval;
-			if(e!=0) { ProtoBuf.ProtoWriter.WriteFieldHeader(3, WireType.Varint, b); ProtoBuf.ProtoWriter.WriteInt64(e, b); }
+			if(e!=0) { ProtoBuf.ProtoWriter.WriteFieldHeader(3, WireType.Variant, b); ProtoBuf.ProtoWriter.WriteInt64(e, b); }
 			long f; f = a.connection_type;
-			if(f!=0) { ProtoBuf.ProtoWriter.WriteFieldHeader(4, WireType.Varint, b); ProtoBuf.ProtoWriter.WriteInt64(f, b); }
+			if(f!=0) { ProtoBuf.ProtoWriter.WriteFieldHeader(4, WireType.Variant, b); ProtoBuf.ProtoWriter.WriteInt64(f, b); }
 			ProtoBuf.ProtoWriter.AppendExtensionData(a, b); }
 		/// <summary>
 		/// Reads ControlInfo by merging into a, or into a new instance when a is null.
@@ -191,7 +190,7 @@ namespace gpmsdk {
 		/// members are accepted; any other value, including a cast integer, throws through
 		/// ThrowEnumException instead of being written.
 		/// </summary>
-		private static void Write(global::ams_push.DEVICE_TYPE a, ProtoBuf.ProtoWriter b) { ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+		private static void Write(global::ams_push.DEVICE_TYPE a, ProtoBuf.ProtoWriter b) { ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
 			switch(a) {
 				case global::ams_push.DEVICE_TYPE.DTD_NULL: ProtoBuf.ProtoWriter.WriteInt32((int)global::ams_push.DEVICE_TYPE.DTD_NULL, b); break;
 				case global::ams_push.DEVICE_TYPE.DTD_WECHAT: ProtoBuf.ProtoWriter.WriteInt32((int)global::ams_push.DEVICE_TYPE.DTD_WECHAT, b); break;
@@ -228,9 +227,9 @@ namespace gpmsdk {
 		/// </summary>
 		private static void Write(global::ams_push.GoodsInfo a, ProtoBuf.ProtoWriter b) { if(a.GetType()!=typeof(global::ams_push.GoodsInfo)) { TypeModel.ThrowUnexpectedSubtype(typeof(global::ams_push.GoodsInfo), a.GetType()); }
 			long c; c = a.goodsid;
-			if(c!=0) { ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Varint, b); ProtoBuf.ProtoWriter.WriteInt64(c, b); }
+			if(c!=0) { ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, b); ProtoBuf.ProtoWriter.WriteInt64(c, b); }
 			long d; d = a.goodcount;
-			if(d!=0) { ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.Varint, b); ProtoBuf.ProtoWriter.WriteInt64(d, b); }
+			if(d!=0) { ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.Variant, b); ProtoBuf.ProtoWriter.WriteInt64(d, b); }
 			ProtoBuf.ProtoWriter.AppendExtensionData(a, b); }
 		/// <summary>
 		/// Reads GoodsInfo, with the last occurrence of each field winning.
@@ -316,4 +315,3 @@ namespace gpmsdk {
 			if(ae!=null) { ProtoBuf.ProtoWriter.WriteFieldHeader(29, WireType.String, b); ProtoBuf.ProtoWriter.WriteBytes(ae, b); }
 			ProtoBuf.ProtoWriter.AppendExtensionData(a, b); }
 	} 
-}

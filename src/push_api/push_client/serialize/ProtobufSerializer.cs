@@ -1,6 +1,4 @@
 #pragma warning disable CS1591, CS0612
-namespace push_api.push_client.serialize
-{
     public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
     {
         /// <summary>
@@ -776,5 +774,4 @@ namespace push_api.push_client.serialize
             global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
         }
     }
-}
 #pragma warning restore CS1591, CS0612
