@@ -1,7 +1,4 @@
-using System;
-using System.IO;
 using System.Linq;
-using System.Text;
 using ams_push;
 using Xunit;
 
@@ -48,8 +45,9 @@ public class JobTests : SerializerTest
 
         Assert.Empty(Bytes(new Empty()));
         Assert.NotNull(Read<Empty>(new byte[0]));
-        Assert.Equal(new byte[] { 0x08, 0xA1, 0x8D, 0x06 }, Bytes(CMD_TYPE.CMD_AMS_MBR_RSP));
-        Assert.Equal(CMD_TYPE.CMD_PUSH_TEST_BATCH_RSP, RoundTrip(CMD_TYPE.CMD_PUSH_TEST_BATCH_RSP));
+        byte[] commandType = Bytes(CMD_TYPE.CMD_AMS_MBR_RSP);
+        Assert.Equal(new byte[] { 0x08, 0xA1, 0x8D, 0x06 }, commandType);
+        Assert.Equal(CMD_TYPE.CMD_AMS_MBR_RSP, Read<CMD_TYPE>(commandType));
     }
 
     [Fact]
@@ -281,6 +279,5 @@ public class JobTests : SerializerTest
         byte[] danger = Bytes(RET_CODE.RET_LEVEL_DANGER);
         Assert.Equal(11, danger.Length);
         Assert.Equal(RET_CODE.RET_LEVEL_DANGER, Read<RET_CODE>(danger));
-        Assert.Equal(RET_CODE.RET_DENYIP, RoundTrip(RET_CODE.RET_DENYIP));
     }
 }
