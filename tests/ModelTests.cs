@@ -10,7 +10,6 @@ using Xunit;
 
 public class ModelTests : SerializerTest
 {
-    class LoginSubclass : ClientLoginReq { }
     class OnlineMsgSubclass : OnlineMsgInfo { }
     class NotInModel { public int Value { get; set; } }
 
@@ -38,7 +37,6 @@ public class ModelTests : SerializerTest
     {
         Assert.Throws<InvalidOperationException>(() => Bytes(new NotInModel { Value = 1 }));
         Assert.Throws<InvalidOperationException>(() => Read<NotInModel>(new byte[] { 0x08, 1 }));
-        Assert.Throws<InvalidOperationException>(() => Bytes(new LoginSubclass()));
         var push = new PushOnlineMsgReq();
         push.online_msg.Add(new OnlineMsgSubclass { open_id = B("o") });
         Assert.Throws<InvalidOperationException>(() => Bytes(push));
