@@ -73,7 +73,7 @@ using ams_push;
               // The new instance is registered with the reader before any field is assigned to it.
               // This keeps the library's object tracking in step with the order in which objects
               // were created.
-              global::ProtoBuf.ProtoReader.NoteObject((object) actCondInfo, b);
+              global::ProtoBuf.ProtoReader.NoteObject(actCondInfo, b);
               a = actCondInfo;
             }
             bool  flag = b.ReadBoolean();
@@ -83,7 +83,7 @@ using ams_push;
             if (a == null)
             {
               ActCondInfo actCondInfo = new ActCondInfo();
-              global::ProtoBuf.ProtoReader.NoteObject((object) actCondInfo, b);
+              global::ProtoBuf.ProtoReader.NoteObject(actCondInfo, b);
               a = actCondInfo;
             }
             long num1 = b.ReadInt64();
@@ -93,7 +93,7 @@ using ams_push;
             if (a == null)
             {
               ActCondInfo actCondInfo = new ActCondInfo();
-              global::ProtoBuf.ProtoReader.NoteObject((object) actCondInfo, b);
+              global::ProtoBuf.ProtoReader.NoteObject(actCondInfo, b);
               a = actCondInfo;
             }
             long num2 = b.ReadInt64();
@@ -103,7 +103,7 @@ using ams_push;
             if (a == null)
             {
               ActCondInfo actCondInfo = new ActCondInfo();
-              global::ProtoBuf.ProtoReader.NoteObject((object) actCondInfo, b);
+              global::ProtoBuf.ProtoReader.NoteObject(actCondInfo, b);
               a = actCondInfo;
             }
             // AppendBytes adds the incoming bytes to any array already held in uint_name. If field
@@ -122,7 +122,7 @@ using ams_push;
             if (a == null)
             {
               ActCondInfo actCondInfo = new ActCondInfo();
-              global::ProtoBuf.ProtoReader.NoteObject((object) actCondInfo, b);
+              global::ProtoBuf.ProtoReader.NoteObject(actCondInfo, b);
               a = actCondInfo;
             }
             b.AppendExtensionData((global::ProtoBuf.IExtensible) a);
@@ -133,7 +133,7 @@ using ams_push;
       if (a == null)
       {
         ActCondInfo actCondInfo = new ActCondInfo();
-        global::ProtoBuf.ProtoReader.NoteObject((object) actCondInfo, b);
+        global::ProtoBuf.ProtoReader.NoteObject(actCondInfo, b);
         a = actCondInfo;
       }
       return a;
@@ -169,7 +169,7 @@ using ams_push;
         foreach (ActCondInfo current in conditionInfo)
         {
           global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, WireType.String, b);
-          global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem((object) current, b);
+          global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(current, b);
           Write(current, b);
           global::ProtoBuf.ProtoWriter.EndSubItem(token, b);
         }
@@ -194,7 +194,7 @@ using ams_push;
         foreach (GoodsInfo current in fromgoods)
         {
           global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, WireType.String, b);
-          global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem((object) current, b);
+          global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(current, b);
           Write(current, b);
           global::ProtoBuf.ProtoWriter.EndSubItem(token, b);
         }
@@ -205,7 +205,7 @@ using ams_push;
         foreach (GoodsInfo current in togoods)
         {
           global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, WireType.String, b);
-          global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem((object) current, b);
+          global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(current, b);
           Write(current, b);
           global::ProtoBuf.ProtoWriter.EndSubItem(token, b);
         }
@@ -228,7 +228,7 @@ using ams_push;
             if (a == null)
             {
               ActFlowInfo actFlowInfo = new ActFlowInfo();
-              global::ProtoBuf.ProtoReader.NoteObject((object) actFlowInfo, b);
+              global::ProtoBuf.ProtoReader.NoteObject(actFlowInfo, b);
               a = actFlowInfo;
             }
             long num1 = b.ReadInt64();
@@ -238,7 +238,7 @@ using ams_push;
             if (a == null)
             {
               ActFlowInfo actFlowInfo = new ActFlowInfo();
-              global::ProtoBuf.ProtoReader.NoteObject((object) actFlowInfo, b);
+              global::ProtoBuf.ProtoReader.NoteObject(actFlowInfo, b);
               a = actFlowInfo;
             }
             long num2 = b.ReadInt64();
@@ -248,7 +248,7 @@ using ams_push;
             if (a == null)
             {
               ActFlowInfo actFlowInfo = new ActFlowInfo();
-              global::ProtoBuf.ProtoReader.NoteObject((object) actFlowInfo, b);
+              global::ProtoBuf.ProtoReader.NoteObject(actFlowInfo, b);
               a = actFlowInfo;
             }
             List<ActCondInfo> conditionInfo1 = a.condition_info;
@@ -276,7 +276,7 @@ using ams_push;
             if (a == null)
             {
               ActFlowInfo actFlowInfo = new ActFlowInfo();
-              global::ProtoBuf.ProtoReader.NoteObject((object) actFlowInfo, b);
+              global::ProtoBuf.ProtoReader.NoteObject(actFlowInfo, b);
               a = actFlowInfo;
             }
             long num3 = b.ReadInt64();
@@ -286,7 +286,7 @@ using ams_push;
             if (a == null)
             {
               ActFlowInfo actFlowInfo = new ActFlowInfo();
-              global::ProtoBuf.ProtoReader.NoteObject((object) actFlowInfo, b);
+              global::ProtoBuf.ProtoReader.NoteObject(actFlowInfo, b);
               a = actFlowInfo;
             }
             byte[] numArray = global::ProtoBuf.ProtoReader.AppendBytes(a.flowname, b);
@@ -300,7 +300,7 @@ using ams_push;
             if (a == null)
             {
               ActFlowInfo actFlowInfo = new ActFlowInfo();
-              global::ProtoBuf.ProtoReader.NoteObject((object) actFlowInfo, b);
+              global::ProtoBuf.ProtoReader.NoteObject(actFlowInfo, b);
               a = actFlowInfo;
             }
             // Consecutive field-6 entries are gathered into the same list, one GoodsInfo for each
@@ -325,7 +325,7 @@ using ams_push;
             if (a == null)
             {
               ActFlowInfo actFlowInfo = new ActFlowInfo();
-              global::ProtoBuf.ProtoReader.NoteObject((object) actFlowInfo, b);
+              global::ProtoBuf.ProtoReader.NoteObject(actFlowInfo, b);
               a = actFlowInfo;
             }
             // Consecutive field-7 entries are read in the same way as field 6.
@@ -349,7 +349,7 @@ using ams_push;
             if (a == null)
             {
               ActFlowInfo actFlowInfo = new ActFlowInfo();
-              global::ProtoBuf.ProtoReader.NoteObject((object) actFlowInfo, b);
+              global::ProtoBuf.ProtoReader.NoteObject(actFlowInfo, b);
               a = actFlowInfo;
             }
             b.AppendExtensionData((global::ProtoBuf.IExtensible) a);
@@ -359,7 +359,7 @@ using ams_push;
       if (a == null)
       {
         ActFlowInfo actFlowInfo = new ActFlowInfo();
-        global::ProtoBuf.ProtoReader.NoteObject((object) actFlowInfo, b);
+        global::ProtoBuf.ProtoReader.NoteObject(actFlowInfo, b);
         a = actFlowInfo;
       }
       return a;
@@ -422,7 +422,7 @@ using ams_push;
         foreach (ActCondInfo current in conditionInfo)
         {
           global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, WireType.String, b);
-          global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem((object) current, b);
+          global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(current, b);
           Write(current, b);
           global::ProtoBuf.ProtoWriter.EndSubItem(token, b);
         }
@@ -441,7 +441,7 @@ using ams_push;
           // Each element of flow_list is a nested ActFlowInfo. That element in turn nests its own
           // ActCondInfo and GoodsInfo sub-messages, so the encoding is three levels deep.
           global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, WireType.String, b);
-          global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem((object) current, b);
+          global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(current, b);
           Write(current, b);
           global::ProtoBuf.ProtoWriter.EndSubItem(token, b);
         }
@@ -555,7 +555,7 @@ using ams_push;
             if (a == null)
             {
               ActInfo actInfo = new ActInfo();
-              global::ProtoBuf.ProtoReader.NoteObject((object) actInfo, b);
+              global::ProtoBuf.ProtoReader.NoteObject(actInfo, b);
               a = actInfo;
             }
             // A repeated field 1 has its bytes appended to the existing app_id instead of
@@ -571,7 +571,7 @@ using ams_push;
             if (a == null)
             {
               ActInfo actInfo = new ActInfo();
-              global::ProtoBuf.ProtoReader.NoteObject((object) actInfo, b);
+              global::ProtoBuf.ProtoReader.NoteObject(actInfo, b);
               a = actInfo;
             }
             byte[] numArray2 = global::ProtoBuf.ProtoReader.AppendBytes(a.act_id, b);
@@ -585,7 +585,7 @@ using ams_push;
             if (a == null)
             {
               ActInfo actInfo = new ActInfo();
-              global::ProtoBuf.ProtoReader.NoteObject((object) actInfo, b);
+              global::ProtoBuf.ProtoReader.NoteObject(actInfo, b);
               a = actInfo;
             }
             byte[] numArray3 = global::ProtoBuf.ProtoReader.AppendBytes(a.act_title, b);
@@ -599,7 +599,7 @@ using ams_push;
             if (a == null)
             {
               ActInfo actInfo = new ActInfo();
-              global::ProtoBuf.ProtoReader.NoteObject((object) actInfo, b);
+              global::ProtoBuf.ProtoReader.NoteObject(actInfo, b);
               a = actInfo;
             }
             byte[] numArray4 = global::ProtoBuf.ProtoReader.AppendBytes(a.act_content, b);
@@ -613,7 +613,7 @@ using ams_push;
             if (a == null)
             {
               ActInfo actInfo = new ActInfo();
-              global::ProtoBuf.ProtoReader.NoteObject((object) actInfo, b);
+              global::ProtoBuf.ProtoReader.NoteObject(actInfo, b);
               a = actInfo;
             }
             // ReadUInt32 matches the WriteUInt32 used for the time fields. Reading them with a
@@ -625,7 +625,7 @@ using ams_push;
             if (a == null)
             {
               ActInfo actInfo = new ActInfo();
-              global::ProtoBuf.ProtoReader.NoteObject((object) actInfo, b);
+              global::ProtoBuf.ProtoReader.NoteObject(actInfo, b);
               a = actInfo;
             }
             uint num2 = b.ReadUInt32();
@@ -635,7 +635,7 @@ using ams_push;
             if (a == null)
             {
               ActInfo actInfo = new ActInfo();
-              global::ProtoBuf.ProtoReader.NoteObject((object) actInfo, b);
+              global::ProtoBuf.ProtoReader.NoteObject(actInfo, b);
               a = actInfo;
             }
             uint num3 = b.ReadUInt32();
@@ -645,7 +645,7 @@ using ams_push;
             if (a == null)
             {
               ActInfo actInfo = new ActInfo();
-              global::ProtoBuf.ProtoReader.NoteObject((object) actInfo, b);
+              global::ProtoBuf.ProtoReader.NoteObject(actInfo, b);
               a = actInfo;
             }
             List<ActCondInfo> conditionInfo1 = a.condition_info;
@@ -670,7 +670,7 @@ using ams_push;
             if (a == null)
             {
               ActInfo actInfo = new ActInfo();
-              global::ProtoBuf.ProtoReader.NoteObject((object) actInfo, b);
+              global::ProtoBuf.ProtoReader.NoteObject(actInfo, b);
               a = actInfo;
             }
             byte[] numArray5 = global::ProtoBuf.ProtoReader.AppendBytes(a.act_url, b);
@@ -684,7 +684,7 @@ using ams_push;
             if (a == null)
             {
               ActInfo actInfo = new ActInfo();
-              global::ProtoBuf.ProtoReader.NoteObject((object) actInfo, b);
+              global::ProtoBuf.ProtoReader.NoteObject(actInfo, b);
               a = actInfo;
             }
             List<ActFlowInfo> flowInfoList1 = a.flow_list;
@@ -709,7 +709,7 @@ using ams_push;
             if (a == null)
             {
               ActInfo actInfo = new ActInfo();
-              global::ProtoBuf.ProtoReader.NoteObject((object) actInfo, b);
+              global::ProtoBuf.ProtoReader.NoteObject(actInfo, b);
               a = actInfo;
             }
             long num4 = b.ReadInt64();
@@ -719,7 +719,7 @@ using ams_push;
             if (a == null)
             {
               ActInfo actInfo = new ActInfo();
-              global::ProtoBuf.ProtoReader.NoteObject((object) actInfo, b);
+              global::ProtoBuf.ProtoReader.NoteObject(actInfo, b);
               a = actInfo;
             }
             byte[] numArray6 = global::ProtoBuf.ProtoReader.AppendBytes(a.pic_url, b);
@@ -733,7 +733,7 @@ using ams_push;
             if (a == null)
             {
               ActInfo actInfo = new ActInfo();
-              global::ProtoBuf.ProtoReader.NoteObject((object) actInfo, b);
+              global::ProtoBuf.ProtoReader.NoteObject(actInfo, b);
               a = actInfo;
             }
             long num5 = b.ReadInt64();
@@ -743,7 +743,7 @@ using ams_push;
             if (a == null)
             {
               ActInfo actInfo = new ActInfo();
-              global::ProtoBuf.ProtoReader.NoteObject((object) actInfo, b);
+              global::ProtoBuf.ProtoReader.NoteObject(actInfo, b);
               a = actInfo;
             }
             long num6 = b.ReadInt64();
@@ -753,7 +753,7 @@ using ams_push;
             if (a == null)
             {
               ActInfo actInfo = new ActInfo();
-              global::ProtoBuf.ProtoReader.NoteObject((object) actInfo, b);
+              global::ProtoBuf.ProtoReader.NoteObject(actInfo, b);
               a = actInfo;
             }
             byte[] numArray7 = global::ProtoBuf.ProtoReader.AppendBytes(a.titleicon, b);
@@ -767,7 +767,7 @@ using ams_push;
             if (a == null)
             {
               ActInfo actInfo = new ActInfo();
-              global::ProtoBuf.ProtoReader.NoteObject((object) actInfo, b);
+              global::ProtoBuf.ProtoReader.NoteObject(actInfo, b);
               a = actInfo;
             }
             byte[] numArray8 = global::ProtoBuf.ProtoReader.AppendBytes(a.jumpurl, b);
@@ -781,7 +781,7 @@ using ams_push;
             if (a == null)
             {
               ActInfo actInfo = new ActInfo();
-              global::ProtoBuf.ProtoReader.NoteObject((object) actInfo, b);
+              global::ProtoBuf.ProtoReader.NoteObject(actInfo, b);
               a = actInfo;
             }
             byte[] numArray9 = global::ProtoBuf.ProtoReader.AppendBytes(a.limittype, b);
@@ -795,7 +795,7 @@ using ams_push;
             if (a == null)
             {
               ActInfo actInfo = new ActInfo();
-              global::ProtoBuf.ProtoReader.NoteObject((object) actInfo, b);
+              global::ProtoBuf.ProtoReader.NoteObject(actInfo, b);
               a = actInfo;
             }
             byte[] numArray10 = global::ProtoBuf.ProtoReader.AppendBytes(a.limitnum, b);
@@ -809,7 +809,7 @@ using ams_push;
             if (a == null)
             {
               ActInfo actInfo = new ActInfo();
-              global::ProtoBuf.ProtoReader.NoteObject((object) actInfo, b);
+              global::ProtoBuf.ProtoReader.NoteObject(actInfo, b);
               a = actInfo;
             }
             byte[] numArray11 = global::ProtoBuf.ProtoReader.AppendBytes(a.usenum, b);
@@ -823,7 +823,7 @@ using ams_push;
             if (a == null)
             {
               ActInfo actInfo = new ActInfo();
-              global::ProtoBuf.ProtoReader.NoteObject((object) actInfo, b);
+              global::ProtoBuf.ProtoReader.NoteObject(actInfo, b);
               a = actInfo;
             }
             byte[] numArray12 = global::ProtoBuf.ProtoReader.AppendBytes(a.limitbusiness, b);
@@ -837,7 +837,7 @@ using ams_push;
             if (a == null)
             {
               ActInfo actInfo = new ActInfo();
-              global::ProtoBuf.ProtoReader.NoteObject((object) actInfo, b);
+              global::ProtoBuf.ProtoReader.NoteObject(actInfo, b);
               a = actInfo;
             }
             long num7 = b.ReadInt64();
@@ -847,7 +847,7 @@ using ams_push;
             if (a == null)
             {
               ActInfo actInfo = new ActInfo();
-              global::ProtoBuf.ProtoReader.NoteObject((object) actInfo, b);
+              global::ProtoBuf.ProtoReader.NoteObject(actInfo, b);
               a = actInfo;
             }
             uint num8 = b.ReadUInt32();
@@ -857,7 +857,7 @@ using ams_push;
             if (a == null)
             {
               ActInfo actInfo = new ActInfo();
-              global::ProtoBuf.ProtoReader.NoteObject((object) actInfo, b);
+              global::ProtoBuf.ProtoReader.NoteObject(actInfo, b);
               a = actInfo;
             }
             uint num9 = b.ReadUInt32();
@@ -867,7 +867,7 @@ using ams_push;
             if (a == null)
             {
               ActInfo actInfo = new ActInfo();
-              global::ProtoBuf.ProtoReader.NoteObject((object) actInfo, b);
+              global::ProtoBuf.ProtoReader.NoteObject(actInfo, b);
               a = actInfo;
             }
             List<byte[]> bytesList1 = a.extend_fields;
@@ -881,7 +881,7 @@ using ams_push;
             do
             {
               List<byte[]> bytesList2 = bytesList1;
-              byte[] bytes = global::ProtoBuf.ProtoReader.AppendBytes((byte[]) null, b);
+              byte[] bytes = global::ProtoBuf.ProtoReader.AppendBytes(null, b);
               bytesList2.Add(bytes);
             }
             while (b.TryReadFieldHeader(fieldNumber3));
@@ -891,7 +891,7 @@ using ams_push;
             if (a == null)
             {
               ActInfo actInfo = new ActInfo();
-              global::ProtoBuf.ProtoReader.NoteObject((object) actInfo, b);
+              global::ProtoBuf.ProtoReader.NoteObject(actInfo, b);
               a = actInfo;
             }
             b.AppendExtensionData((global::ProtoBuf.IExtensible) a);
@@ -902,7 +902,7 @@ using ams_push;
       if (a == null)
       {
         ActInfo actInfo = new ActInfo();
-        global::ProtoBuf.ProtoReader.NoteObject((object) actInfo, b);
+        global::ProtoBuf.ProtoReader.NoteObject(actInfo, b);
         a = actInfo;
       }
       return a;
@@ -940,7 +940,7 @@ using ams_push;
             if (a == null)
             {
               ActivityInformReq activityInformReq = new ActivityInformReq();
-              global::ProtoBuf.ProtoReader.NoteObject((object) activityInformReq, b);
+              global::ProtoBuf.ProtoReader.NoteObject(activityInformReq, b);
               a = activityInformReq;
             }
             byte[] numArray = global::ProtoBuf.ProtoReader.AppendBytes(a.str_biz, b);
@@ -954,7 +954,7 @@ using ams_push;
             if (a == null)
             {
               ActivityInformReq activityInformReq = new ActivityInformReq();
-              global::ProtoBuf.ProtoReader.NoteObject((object) activityInformReq, b);
+              global::ProtoBuf.ProtoReader.NoteObject(activityInformReq, b);
               a = activityInformReq;
             }
             b.AppendExtensionData((global::ProtoBuf.IExtensible) a);
@@ -965,7 +965,7 @@ using ams_push;
       if (a == null)
       {
         ActivityInformReq activityInformReq = new ActivityInformReq();
-        global::ProtoBuf.ProtoReader.NoteObject((object) activityInformReq, b);
+        global::ProtoBuf.ProtoReader.NoteObject(activityInformReq, b);
         a = activityInformReq;
       }
       return a;

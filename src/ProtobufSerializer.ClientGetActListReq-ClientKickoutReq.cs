@@ -461,8 +461,8 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 	{
 		// Only the exact type is serialized. A subclass would carry fields this writer does not
 		// know, so it is rejected.
-		if(((object)instance).GetType() != typeof(global::ams_push.ClientHeartbeatReq))
-			ThrowUnexpectedSubtype(typeof(global::ams_push.ClientHeartbeatReq), ((object)instance).GetType());
+		if(instance.GetType() != typeof(global::ams_push.ClientHeartbeatReq))
+			ThrowUnexpectedSubtype(typeof(global::ams_push.ClientHeartbeatReq), instance.GetType());
 		byte[] value = instance.open_id;
 		if(value != null)
 		{
@@ -635,8 +635,8 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 	/// </summary>
 	private static void Write(global::ams_push.ClientKickoutReq instance, global::ProtoBuf.ProtoWriter dest)
 	{
-		if(((object)instance).GetType() != typeof(global::ams_push.ClientKickoutReq))
-			ThrowUnexpectedSubtype(typeof(global::ams_push.ClientKickoutReq), ((object)instance).GetType());
+		if(instance.GetType() != typeof(global::ams_push.ClientKickoutReq))
+			ThrowUnexpectedSubtype(typeof(global::ams_push.ClientKickoutReq), instance.GetType());
 		byte[] value = instance.open_id;
 		if(value != null)
 		{

@@ -195,7 +195,7 @@
 				case global::ams_push.DEVICE_TYPE.DTD_NULL: ProtoBuf.ProtoWriter.WriteInt32((int)global::ams_push.DEVICE_TYPE.DTD_NULL, b); break;
 				case global::ams_push.DEVICE_TYPE.DTD_WECHAT: ProtoBuf.ProtoWriter.WriteInt32((int)global::ams_push.DEVICE_TYPE.DTD_WECHAT, b); break;
 				case global::ams_push.DEVICE_TYPE.DTD_QQ: ProtoBuf.ProtoWriter.WriteInt32((int)global::ams_push.DEVICE_TYPE.DTD_QQ, b); break;
-				default: ProtoBuf.ProtoWriter.ThrowEnumException(b, (object)a); break; } }
+				default: ProtoBuf.ProtoWriter.ThrowEnumException(b, a); break; } }
 		/// <summary>
 		/// The incoming value a is ignored; the result comes only from the stream. A number outside
 		/// the three known members throws rather than being kept, so an enum that grows on the

@@ -254,7 +254,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
             case 3:
                 return Read((ams_push.ActivityInformReq)value, source);
             case 4:
-                return _4(value, source);
+                return ReadBODY_TYPE(value, source);
             case 5:
                 return Read((ams_push.Channel)value, source);
             case 6:
@@ -270,7 +270,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
             case 11:
                 return Read((ams_push.ClientLoginReq)value, source);
             case 12:
-                return _12(value, source);
+                return ReadCMD_TYPE(value, source);
             case 13:
                 return Read((ams_push.CmdBase)value, source);
             case 14:
@@ -280,7 +280,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
             case 16:
                 return Read((ams_push.DescMd5)value, source);
             case 17:
-                return _17(value, source);
+                return ReadDEVICE_TYPE(value, source);
             case 18:
                 return Read((ams_push.Empty)value, source);
             case 19:
@@ -316,7 +316,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
             case 34:
                 return Read((ams_push.LuckyListRes)value, source);
             case 35:
-                return _35(value, source);
+                return ReadNET_TYPE(value, source);
             case 36:
                 return Read((ams_push.OnlineMsgInfo)value, source);
             case 37:
@@ -334,13 +334,13 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
             case 43:
                 return Read((ams_push.reportack)value, source);
             case 44:
-                return _44(value, source);
+                return ReadRET_CODE(value, source);
             case 45:
                 return Read((ams_push.SDKLogReport)value, source);
             case 46:
                 return Read((ams_push.SvrPushOnlineMsgReq)value, source);
             case 47:
-                return _47(value, source);
+                return ReadTABLE_FIELD(value, source);
             case 48:
                 return Read((ams_push.TLogData)value, source);
             case 49:
@@ -357,29 +357,29 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
     /// Enum reader entry point. Null is replaced by the enum's default value (its zero value)
     /// before reading, because unboxing null to a value type throws.
     /// </summary>
-    internal static object _4(object value, ProtoReader source)
+    internal static object ReadBODY_TYPE(object value, ProtoReader source)
     {
-        return value == null ? Read((ams_push.BODY_TYPE)default(ams_push.BODY_TYPE), source) : Read((ams_push.BODY_TYPE)value, source);
+        return value == null ? Read(default(ams_push.BODY_TYPE), source) : Read((ams_push.BODY_TYPE)value, source);
     }
-    internal static object _12(object value, ProtoReader source)
+    internal static object ReadCMD_TYPE(object value, ProtoReader source)
     {
-        return value == null ? Read((ams_push.CMD_TYPE)default(ams_push.CMD_TYPE), source) : Read((ams_push.CMD_TYPE)value, source);
+        return value == null ? Read(default(ams_push.CMD_TYPE), source) : Read((ams_push.CMD_TYPE)value, source);
     }
-    internal static object _17(object value, ProtoReader source)
+    internal static object ReadDEVICE_TYPE(object value, ProtoReader source)
     {
-        return value == null ? Read((ams_push.DEVICE_TYPE)default(ams_push.DEVICE_TYPE), source) : Read((ams_push.DEVICE_TYPE)value, source);
+        return value == null ? Read(default(ams_push.DEVICE_TYPE), source) : Read((ams_push.DEVICE_TYPE)value, source);
     }
-    internal static object _35(object value, ProtoReader source)
+    internal static object ReadNET_TYPE(object value, ProtoReader source)
     {
-        return value == null ? Read((ams_push.NET_TYPE)default(ams_push.NET_TYPE), source) : Read((ams_push.NET_TYPE)value, source);
+        return value == null ? Read(default(ams_push.NET_TYPE), source) : Read((ams_push.NET_TYPE)value, source);
     }
-    internal static object _44(object value, ProtoReader source)
+    internal static object ReadRET_CODE(object value, ProtoReader source)
     {
-        return value == null ? Read((ams_push.RET_CODE)default(ams_push.RET_CODE), source) : Read((ams_push.RET_CODE)value, source);
+        return value == null ? Read(default(ams_push.RET_CODE), source) : Read((ams_push.RET_CODE)value, source);
     }
-    internal static object _47(object value, ProtoReader source)
+    internal static object ReadTABLE_FIELD(object value, ProtoReader source)
     {
-        return value == null ? Read((ams_push.TABLE_FIELD)default(ams_push.TABLE_FIELD), source) : Read((ams_push.TABLE_FIELD)value, source);
+        return value == null ? Read(default(ams_push.TABLE_FIELD), source) : Read((ams_push.TABLE_FIELD)value, source);
     }
 
 #pragma warning restore 0612
@@ -411,7 +411,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
                 ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
                 // WriteInt32 encodes negative values as ten-byte varints, so negative entries cost
                 // far more space than small positive ones.
-                ProtoWriter.WriteInt32((int)enumerator.Current, dest);
+                ProtoWriter.WriteInt32(enumerator.Current, dest);
             }
 
         }
@@ -423,7 +423,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
                 // Field 3 header byte is (3 << 3) | 2 = 26, repeated once per element, in list
                 // order.
                 ProtoWriter.WriteFieldHeader(3, WireType.String, dest);
-                ProtoWriter.WriteBytes((byte[])enumerator.Current, dest);
+                ProtoWriter.WriteBytes(enumerator.Current, dest);
             }
 
         }
@@ -451,7 +451,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
                     {
                         // The current open_id is passed in, and the result is assigned back only
                         // when it is not null.
-                        byte[] value = (byte[])ProtoReader.AppendBytes(obj.open_id, source);
+                        byte[] value = ProtoReader.AppendBytes(obj.open_id, source);
                         if(value != null)
                             obj.open_id = value;
                     }
@@ -532,7 +532,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
                     {
                         // The result replaces str_service only when AppendBytes returns non-null,
                         // so a null result leaves the existing value in place.
-                        byte[] value = (byte[])ProtoReader.AppendBytes(obj.str_service, source);
+                        byte[] value = ProtoReader.AppendBytes(obj.str_service, source);
                         if(value != null)
                             obj.str_service = value;
                     }
@@ -541,7 +541,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
                     if(obj == null) 
                         ProtoReader.NoteObject(obj = new ams_push.TLogData(), source);
                     {
-                        byte[] value = (byte[])ProtoReader.AppendBytes(obj.str_tlogdata, source);
+                        byte[] value = ProtoReader.AppendBytes(obj.str_tlogdata, source);
                         if(value != null)
                             obj.str_tlogdata = value;
                     }

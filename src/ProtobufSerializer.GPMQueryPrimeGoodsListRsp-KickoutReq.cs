@@ -6,8 +6,8 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
     private static void Write(ams_push.GPMQueryPrimeGoodsListRsp value, ProtoBuf.ProtoWriter writer) {
         // Only the exact type is accepted. This writer knows just these fields, so a subtype's own
         // members would be silently dropped; ThrowUnexpectedSubtype raises instead.
-        if ((object)((object)value).GetType() != (object)typeof(ams_push.GPMQueryPrimeGoodsListRsp)) {
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ams_push.GPMQueryPrimeGoodsListRsp), ((object)value).GetType());
+        if (value.GetType() != typeof(ams_push.GPMQueryPrimeGoodsListRsp)) {
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ams_push.GPMQueryPrimeGoodsListRsp), value.GetType());
         }
         long intVal = value.ret;
         // Zero counts as unset and is not written, so a reader keeps its default for ret. ret = 1
@@ -113,7 +113,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
             long intVal3;
             if (num != 1) {
             } else {
-                if ((object)value == null) {
+                if (value == null) {
                     // The new instance is registered with the reader before any member is set on
                     // it.
                     ams_push.GPMQueryPrimeGoodsListRsp obj = new ams_push.GPMQueryPrimeGoodsListRsp();
@@ -128,7 +128,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
             byte[] byteVal5;
             if (num != 2) {
             } else {
-                if ((object)value == null) {
+                if (value == null) {
                     ams_push.GPMQueryPrimeGoodsListRsp obj2 = new ams_push.GPMQueryPrimeGoodsListRsp();
                     ProtoBuf.ProtoReader.NoteObject(obj2, reader);
                     value = obj2;
@@ -144,7 +144,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
             }
             if (num != 3) {
             } else {
-                if ((object)value == null) {
+                if (value == null) {
                     ams_push.GPMQueryPrimeGoodsListRsp obj3 = new ams_push.GPMQueryPrimeGoodsListRsp();
                     ProtoBuf.ProtoReader.NoteObject(obj3, reader);
                     value = obj3;
@@ -157,7 +157,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
             }
             if (num != 4) {
             } else {
-                if ((object)value == null) {
+                if (value == null) {
                     ams_push.GPMQueryPrimeGoodsListRsp obj4 = new ams_push.GPMQueryPrimeGoodsListRsp();
                     ProtoBuf.ProtoReader.NoteObject(obj4, reader);
                     value = obj4;
@@ -170,7 +170,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
             }
             if (num != 5) {
             } else {
-                if ((object)value == null) {
+                if (value == null) {
                     ams_push.GPMQueryPrimeGoodsListRsp obj5 = new ams_push.GPMQueryPrimeGoodsListRsp();
                     ProtoBuf.ProtoReader.NoteObject(obj5, reader);
                     value = obj5;
@@ -183,7 +183,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
             }
             if (num != 6) {
             } else {
-                if ((object)value == null) {
+                if (value == null) {
                     ams_push.GPMQueryPrimeGoodsListRsp obj6 = new ams_push.GPMQueryPrimeGoodsListRsp();
                     ProtoBuf.ProtoReader.NoteObject(obj6, reader);
                     value = obj6;
@@ -196,7 +196,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
             }
             if (num != 7) {
             } else {
-                if ((object)value == null) {
+                if (value == null) {
                     ams_push.GPMQueryPrimeGoodsListRsp obj7 = new ams_push.GPMQueryPrimeGoodsListRsp();
                     ProtoBuf.ProtoReader.NoteObject(obj7, reader);
                     value = obj7;
@@ -209,7 +209,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
             }
             if (num != 8) {
             } else {
-                if ((object)value == null) {
+                if (value == null) {
                     ams_push.GPMQueryPrimeGoodsListRsp obj8 = new ams_push.GPMQueryPrimeGoodsListRsp();
                     ProtoBuf.ProtoReader.NoteObject(obj8, reader);
                     value = obj8;
@@ -234,7 +234,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
             }
             if (num != 9) {
             } else {
-                if ((object)value == null) {
+                if (value == null) {
                     ams_push.GPMQueryPrimeGoodsListRsp obj12 = new ams_push.GPMQueryPrimeGoodsListRsp();
                     ProtoBuf.ProtoReader.NoteObject(obj12, reader);
                     value = obj12;
@@ -247,7 +247,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
             }
             if (num != 10) {
             } else {
-                if ((object)value == null) {
+                if (value == null) {
                     ams_push.GPMQueryPrimeGoodsListRsp obj13 = new ams_push.GPMQueryPrimeGoodsListRsp();
                     ProtoBuf.ProtoReader.NoteObject(obj13, reader);
                     value = obj13;
@@ -260,7 +260,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
             }
             if (num != 11) {
             } else {
-                if ((object)value == null) {
+                if (value == null) {
                     ams_push.GPMQueryPrimeGoodsListRsp obj14 = new ams_push.GPMQueryPrimeGoodsListRsp();
                     ProtoBuf.ProtoReader.NoteObject(obj14, reader);
                     value = obj14;
@@ -273,7 +273,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
             }
             if (num != 12) {
             } else {
-                if ((object)value == null) {
+                if (value == null) {
                     ams_push.GPMQueryPrimeGoodsListRsp obj15 = new ams_push.GPMQueryPrimeGoodsListRsp();
                     ProtoBuf.ProtoReader.NoteObject(obj15, reader);
                     value = obj15;
@@ -286,7 +286,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
             }
             if (num != 17) {
             } else {
-                if ((object)value == null) {
+                if (value == null) {
                     ams_push.GPMQueryPrimeGoodsListRsp obj16 = new ams_push.GPMQueryPrimeGoodsListRsp();
                     ProtoBuf.ProtoReader.NoteObject(obj16, reader);
                     value = obj16;
@@ -299,7 +299,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
             }
             if (num != 18) {
             } else {
-                if ((object)value == null) {
+                if (value == null) {
                     ams_push.GPMQueryPrimeGoodsListRsp obj17 = new ams_push.GPMQueryPrimeGoodsListRsp();
                     ProtoBuf.ProtoReader.NoteObject(obj17, reader);
                     value = obj17;
@@ -312,7 +312,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
             }
             if (num != 19) {
             } else {
-                if ((object)value == null) {
+                if (value == null) {
                     ams_push.GPMQueryPrimeGoodsListRsp obj18 = new ams_push.GPMQueryPrimeGoodsListRsp();
                     ProtoBuf.ProtoReader.NoteObject(obj18, reader);
                     value = obj18;
@@ -325,7 +325,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
             }
             // Any field number not matched above, including 13 to 16, is stored as extension data
             // on value so the matching Write emits it again.
-            if ((object)value == null) {
+            if (value == null) {
                 ams_push.GPMQueryPrimeGoodsListRsp obj19 = new ams_push.GPMQueryPrimeGoodsListRsp();
                 ProtoBuf.ProtoReader.NoteObject(obj19, reader);
                 value = obj19;
@@ -334,7 +334,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
         }
         // With no fields in the input, a fresh instance with default members is returned, so this
         // method never returns null.
-        if ((object)value == null) {
+        if (value == null) {
             ams_push.GPMQueryPrimeGoodsListRsp obj20 = new ams_push.GPMQueryPrimeGoodsListRsp();
             ProtoBuf.ProtoReader.NoteObject(obj20, reader);
             value = obj20;
@@ -346,8 +346,8 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
     /// field 2.
     /// </summary>
     private static void Write(ams_push.IDIPBatchReq value, ProtoBuf.ProtoWriter writer) {
-        if ((object)((object)value).GetType() != (object)typeof(ams_push.IDIPBatchReq)) {
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ams_push.IDIPBatchReq), ((object)value).GetType());
+        if (value.GetType() != typeof(ams_push.IDIPBatchReq)) {
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ams_push.IDIPBatchReq), value.GetType());
         }
         // req_num is written as stored, independent of reqs.Count, and a value of 0 is omitted.
         int intVal = value.req_num;
@@ -379,7 +379,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
             int intVal2;
             if (num != 1) {
             } else {
-                if ((object)value == null) {
+                if (value == null) {
                     ams_push.IDIPBatchReq obj = new ams_push.IDIPBatchReq();
                     ProtoBuf.ProtoReader.NoteObject(obj, reader);
                     value = obj;
@@ -390,7 +390,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
             }
             if (num != 2) {
             } else {
-                if ((object)value == null) {
+                if (value == null) {
                     ams_push.IDIPBatchReq obj2 = new ams_push.IDIPBatchReq();
                     ProtoBuf.ProtoReader.NoteObject(obj2, reader);
                     value = obj2;
@@ -413,7 +413,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
                 } while (reader.TryReadFieldHeader(fieldNumber));
                 continue;
             }
-            if ((object)value == null) {
+            if (value == null) {
                 ams_push.IDIPBatchReq obj6 = new ams_push.IDIPBatchReq();
                 ProtoBuf.ProtoReader.NoteObject(obj6, reader);
                 value = obj6;
@@ -421,7 +421,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
             reader.AppendExtensionData(value);
         }
         // An empty batch still returns an instance, with req_num 0.
-        if ((object)value == null) {
+        if (value == null) {
             ams_push.IDIPBatchReq obj7 = new ams_push.IDIPBatchReq();
             ProtoBuf.ProtoReader.NoteObject(obj7, reader);
             value = obj7;
@@ -433,8 +433,8 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
     /// 2.
     /// </summary>
     private static void Write(ams_push.IDIPBatchRsp value, ProtoBuf.ProtoWriter writer) {
-        if ((object)((object)value).GetType() != (object)typeof(ams_push.IDIPBatchRsp)) {
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ams_push.IDIPBatchRsp), ((object)value).GetType());
+        if (value.GetType() != typeof(ams_push.IDIPBatchRsp)) {
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ams_push.IDIPBatchRsp), value.GetType());
         }
         // rsp_num is written as stored, independent of rsps.Count; 0 is omitted.
         int intVal = value.rsp_num;
@@ -460,7 +460,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
             int intVal2;
             if (num != 1) {
             } else {
-                if ((object)value == null) {
+                if (value == null) {
                     ams_push.IDIPBatchRsp obj = new ams_push.IDIPBatchRsp();
                     ProtoBuf.ProtoReader.NoteObject(obj, reader);
                     value = obj;
@@ -471,7 +471,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
             }
             if (num != 2) {
             } else {
-                if ((object)value == null) {
+                if (value == null) {
                     ams_push.IDIPBatchRsp obj2 = new ams_push.IDIPBatchRsp();
                     ProtoBuf.ProtoReader.NoteObject(obj2, reader);
                     value = obj2;
@@ -492,14 +492,14 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
                 } while (reader.TryReadFieldHeader(fieldNumber));
                 continue;
             }
-            if ((object)value == null) {
+            if (value == null) {
                 ams_push.IDIPBatchRsp obj6 = new ams_push.IDIPBatchRsp();
                 ProtoBuf.ProtoReader.NoteObject(obj6, reader);
                 value = obj6;
             }
             reader.AppendExtensionData(value);
         }
-        if ((object)value == null) {
+        if (value == null) {
             ams_push.IDIPBatchRsp obj7 = new ams_push.IDIPBatchRsp();
             ProtoBuf.ProtoReader.NoteObject(obj7, reader);
             value = obj7;
@@ -511,8 +511,8 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
     /// req.
     /// </summary>
     private static void Write(ams_push.IDIPCMDReq value, ProtoBuf.ProtoWriter writer) {
-        if ((object)((object)value).GetType() != (object)typeof(ams_push.IDIPCMDReq)) {
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ams_push.IDIPCMDReq), ((object)value).GetType());
+        if (value.GetType() != typeof(ams_push.IDIPCMDReq)) {
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ams_push.IDIPCMDReq), value.GetType());
         }
         int intVal = value.serial;
         // A serial of 0 is omitted, and a negative serial is sign-extended to a 10-byte varint.
@@ -537,7 +537,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
             int intVal3;
             if (num != 1) {
             } else {
-                if ((object)value == null) {
+                if (value == null) {
                     ams_push.IDIPCMDReq obj = new ams_push.IDIPCMDReq();
                     ProtoBuf.ProtoReader.NoteObject(obj, reader);
                     value = obj;
@@ -550,7 +550,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
             byte[] byteVal4;
             if (num != 2) {
             } else {
-                if ((object)value == null) {
+                if (value == null) {
                     ams_push.IDIPCMDReq obj2 = new ams_push.IDIPCMDReq();
                     ProtoBuf.ProtoReader.NoteObject(obj2, reader);
                     value = obj2;
@@ -563,14 +563,14 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
                 }
                 continue;
             }
-            if ((object)value == null) {
+            if (value == null) {
                 ams_push.IDIPCMDReq obj3 = new ams_push.IDIPCMDReq();
                 ProtoBuf.ProtoReader.NoteObject(obj3, reader);
                 value = obj3;
             }
             reader.AppendExtensionData(value);
         }
-        if ((object)value == null) {
+        if (value == null) {
             ams_push.IDIPCMDReq obj4 = new ams_push.IDIPCMDReq();
             ProtoBuf.ProtoReader.NoteObject(obj4, reader);
             value = obj4;
@@ -581,8 +581,8 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
     /// Response counterpart of IDIPCMDReq, with the same layout: serial, then opaque rsp bytes.
     /// </summary>
     private static void Write(ams_push.IDIPCMDRsp value, ProtoBuf.ProtoWriter writer) {
-        if ((object)((object)value).GetType() != (object)typeof(ams_push.IDIPCMDRsp)) {
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ams_push.IDIPCMDRsp), ((object)value).GetType());
+        if (value.GetType() != typeof(ams_push.IDIPCMDRsp)) {
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ams_push.IDIPCMDRsp), value.GetType());
         }
         int intVal = value.serial;
         if (intVal != default(int)) {
@@ -602,7 +602,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
             int intVal3;
             if (num != 1) {
             } else {
-                if ((object)value == null) {
+                if (value == null) {
                     ams_push.IDIPCMDRsp obj = new ams_push.IDIPCMDRsp();
                     ProtoBuf.ProtoReader.NoteObject(obj, reader);
                     value = obj;
@@ -614,7 +614,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
             byte[] byteVal4;
             if (num != 2) {
             } else {
-                if ((object)value == null) {
+                if (value == null) {
                     ams_push.IDIPCMDRsp obj2 = new ams_push.IDIPCMDRsp();
                     ProtoBuf.ProtoReader.NoteObject(obj2, reader);
                     value = obj2;
@@ -626,14 +626,14 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
                 }
                 continue;
             }
-            if ((object)value == null) {
+            if (value == null) {
                 ams_push.IDIPCMDRsp obj3 = new ams_push.IDIPCMDRsp();
                 ProtoBuf.ProtoReader.NoteObject(obj3, reader);
                 value = obj3;
             }
             reader.AppendExtensionData(value);
         }
-        if ((object)value == null) {
+        if (value == null) {
             ams_push.IDIPCMDRsp obj4 = new ams_push.IDIPCMDRsp();
             ProtoBuf.ProtoReader.NoteObject(obj4, reader);
             value = obj4;
@@ -645,8 +645,8 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
     /// there is no extension data, the message is zero bytes long.
     /// </summary>
     private static void Write(ams_push.KickoutReq value, ProtoBuf.ProtoWriter writer) {
-        if ((object)((object)value).GetType() != (object)typeof(ams_push.KickoutReq)) {
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ams_push.KickoutReq), ((object)value).GetType());
+        if (value.GetType() != typeof(ams_push.KickoutReq)) {
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ams_push.KickoutReq), value.GetType());
         }
         byte[] byteVal = value.open_id;
         if (byteVal != null) {
@@ -680,7 +680,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
             byte[] byteVal;
             if (num != 1) {
             } else {
-                if ((object)value == null) {
+                if (value == null) {
                     ams_push.KickoutReq obj = new ams_push.KickoutReq();
                     ProtoBuf.ProtoReader.NoteObject(obj, reader);
                     value = obj;
@@ -695,7 +695,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
             }
             if (num != 2) {
             } else {
-                if ((object)value == null) {
+                if (value == null) {
                     ams_push.KickoutReq obj2 = new ams_push.KickoutReq();
                     ProtoBuf.ProtoReader.NoteObject(obj2, reader);
                     value = obj2;
@@ -708,7 +708,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
             }
             if (num != 3) {
             } else {
-                if ((object)value == null) {
+                if (value == null) {
                     ams_push.KickoutReq obj3 = new ams_push.KickoutReq();
                     ProtoBuf.ProtoReader.NoteObject(obj3, reader);
                     value = obj3;
@@ -721,7 +721,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
             }
             if (num != 4) {
             } else {
-                if ((object)value == null) {
+                if (value == null) {
                     ams_push.KickoutReq obj4 = new ams_push.KickoutReq();
                     ProtoBuf.ProtoReader.NoteObject(obj4, reader);
                     value = obj4;
@@ -732,7 +732,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
                 }
                 continue;
             }
-            if ((object)value == null) {
+            if (value == null) {
                 ams_push.KickoutReq obj5 = new ams_push.KickoutReq();
                 ProtoBuf.ProtoReader.NoteObject(obj5, reader);
                 value = obj5;
@@ -741,7 +741,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
             // through unchanged.
             reader.AppendExtensionData(value);
         }
-        if ((object)value == null) {
+        if (value == null) {
             ams_push.KickoutReq obj6 = new ams_push.KickoutReq();
             ProtoBuf.ProtoReader.NoteObject(obj6, reader);
             value = obj6;

@@ -5,8 +5,8 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
 private static void Write(ams_push.LuckyActInfo a, ProtoBuf.ProtoWriter b) {
   // Only the exact type is accepted. A subclass would lose its extra members because this method
   // writes LuckyActInfo fields only, so it is rejected instead of being silently truncated.
-  if (((object) a).GetType() != typeof(ams_push.LuckyActInfo)) {
-    ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ams_push.LuckyActInfo), ((object) a).GetType());
+  if (a.GetType() != typeof(ams_push.LuckyActInfo)) {
+    ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ams_push.LuckyActInfo), a.GetType());
   }
   #region info_id
   byte[] info_id = a.info_id;
@@ -223,8 +223,8 @@ private static ams_push.LuckyActInfo Read(ams_push.LuckyActInfo a, ProtoBuf.Prot
 /// <summary>Serializer for ams_push.LuckyListRes</summary>
 private static void Write(ams_push.LuckyListRes a, ProtoBuf.ProtoWriter b) {
   // The exact-type check matches the one for LuckyActInfo and rejects subclasses of LuckyListRes.
-  if (((object) a).GetType() != typeof(ams_push.LuckyListRes)) {
-    ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ams_push.LuckyListRes), ((object) a).GetType());
+  if (a.GetType() != typeof(ams_push.LuckyListRes)) {
+    ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ams_push.LuckyListRes), a.GetType());
   }
   #region entrance_flag
   byte[] entrance_flag = a.entrance_flag;
@@ -344,8 +344,8 @@ private static ams_push.NET_TYPE Read(ams_push.NET_TYPE a, ProtoBuf.ProtoReader 
 /// <summary>Serializer for ams_push.OnlineMsgInfo</summary>
 private static void Write(ams_push.OnlineMsgInfo a, ProtoBuf.ProtoWriter b) {
   // Only an exact OnlineMsgInfo is serialised. Subtypes throw here.
-  if (((object) a).GetType() != typeof(ams_push.OnlineMsgInfo)) {
-    ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ams_push.OnlineMsgInfo), ((object) a).GetType());
+  if (a.GetType() != typeof(ams_push.OnlineMsgInfo)) {
+    ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ams_push.OnlineMsgInfo), a.GetType());
   }
   #region open_id
   byte[] open_id = a.open_id;
@@ -575,8 +575,8 @@ private static ams_push.OnlineMsgInfo Read(ams_push.OnlineMsgInfo a, ProtoBuf.Pr
 /// <summary>Serializer for ams_push.PeerPushOnlineMsgReq</summary>
 private static void Write(ams_push.PeerPushOnlineMsgReq a, ProtoBuf.ProtoWriter b) {
   // The same exact-type guard as the other message writers applies to PeerPushOnlineMsgReq.
-  if (((object) a).GetType() != typeof(ams_push.PeerPushOnlineMsgReq)) {
-    ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ams_push.PeerPushOnlineMsgReq), ((object) a).GetType());
+  if (a.GetType() != typeof(ams_push.PeerPushOnlineMsgReq)) {
+    ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ams_push.PeerPushOnlineMsgReq), a.GetType());
   }
   #region open_id
   byte[] open_id = a.open_id;
