@@ -16,15 +16,15 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
     /// </summary>
     private static global::ams_push.ClientGetActListReq Read(global::ams_push.ClientGetActListReq instance, global::ProtoBuf.ProtoReader source)
 	{
-		global::ams_push.DEVICE_TYPE tmp3 = default(global::ams_push.DEVICE_TYPE);
-		global::ams_push.NET_TYPE tmp5 = default(global::ams_push.NET_TYPE);
+		global::ams_push.DEVICE_TYPE deviceType = default(global::ams_push.DEVICE_TYPE);
+		global::ams_push.NET_TYPE netType = default(global::ams_push.NET_TYPE);
 		int field;
 		// ReadFieldHeader returns 0 at the end of the current message or sub-item, which ends the
 		// loop.
 		while((field = source.ReadFieldHeader()) > 0)
 		{
 			byte[] value;
-			int tmp;
+			int code;
 			int num;
 			switch(field)
 			{
@@ -76,15 +76,15 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 						
 						global::ProtoBuf.ProtoReader.NoteObject(instance, source);
 					}
-					tmp = source.ReadInt32();
+					code = source.ReadInt32();
 					// Only 0..2 are accepted as DEVICE_TYPE; any other value throws rather than
-					// storing an undefined enum. tmp3 stays at its default only until the first
+					// storing an undefined enum. deviceType stays at its default only until the first
 					// valid value arrives.
-					if(tmp >= 0 && tmp <= 2)
-						tmp3 = (global::ams_push.DEVICE_TYPE)tmp;
+					if(code >= 0 && code <= 2)
+						deviceType = (global::ams_push.DEVICE_TYPE)code;
 					else
-						source.ThrowEnumException(typeof(global::ams_push.DEVICE_TYPE), tmp);
-					instance.device_type = tmp3;
+						source.ThrowEnumException(typeof(global::ams_push.DEVICE_TYPE), code);
+					instance.device_type = deviceType;
 					break;
 				case 5:
 					if(instance == null)
@@ -104,14 +104,14 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 						
 						global::ProtoBuf.ProtoReader.NoteObject(instance, source);
 					}
-					tmp = source.ReadInt32();
+					code = source.ReadInt32();
 					// NET_TYPE accepts -1..10. -1 arrives as a negative int32 varint, which
 					// ReadInt32 decodes correctly, so it is legal here.
-					if(tmp >= -1 && tmp <= 10)
-						tmp5 = (global::ams_push.NET_TYPE)tmp;
+					if(code >= -1 && code <= 10)
+						netType = (global::ams_push.NET_TYPE)code;
 					else
-						source.ThrowEnumException(typeof(global::ams_push.NET_TYPE), tmp);
-					instance.net_type = tmp5;
+						source.ThrowEnumException(typeof(global::ams_push.NET_TYPE), code);
+					instance.net_type = netType;
 					break;
 				case 7:
 					if(instance == null)
