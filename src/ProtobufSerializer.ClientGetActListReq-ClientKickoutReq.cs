@@ -1,9 +1,6 @@
 using System;
 using System.Collections.Generic;
 
-using System.Reflection.Emit;
-
-
 using ProtoBuf;
 using ProtoBuf.Serializers;
 

@@ -1,4 +1,3 @@
-	using i32 = global::System.Int32;
 	using ProtoBuf;
 	using ProtoBuf.Meta;
 	public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel {
@@ -201,7 +200,7 @@
 		/// the three known members throws rather than being kept, so an enum that grows on the
 		/// sending side breaks older readers.
 		/// </summary>
-		private static global::ams_push.DEVICE_TYPE Read(global::ams_push.DEVICE_TYPE a, ProtoBuf.ProtoReader b) { var c = default(global::ams_push.DEVICE_TYPE); i32 d = b.ReadInt32(); switch(d) {
+		private static global::ams_push.DEVICE_TYPE Read(global::ams_push.DEVICE_TYPE a, ProtoBuf.ProtoReader b) { var c = default(global::ams_push.DEVICE_TYPE); int d = b.ReadInt32(); switch(d) {
 		case (int)global::ams_push.DEVICE_TYPE.DTD_NULL: c = global::ams_push.DEVICE_TYPE.DTD_NULL; break;
 		case (int)global::ams_push.DEVICE_TYPE.DTD_WECHAT: c = global::ams_push.DEVICE_TYPE.DTD_WECHAT; break;
 		case (int)global::ams_push.DEVICE_TYPE.DTD_QQ: c = global::ams_push.DEVICE_TYPE.DTD_QQ; break;
