@@ -5,11 +5,11 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
     /// into an existing object.
     /// </summary>
     private static ams_push.GPMBuyPayReq Read(ams_push.GPMBuyPayReq value, ProtoBuf.ProtoReader source) {
-        int fieldType;
+        int fieldNumber;
         // ReadFieldHeader returns zero at the end of the message or group, which is what ends the
         // loop; each branch below ends with continue so only one field is handled per header.
-        while ((fieldType = source.ReadFieldHeader()) > 0) {
-            if (fieldType != 1) {
+        while ((fieldNumber = source.ReadFieldHeader()) > 0) {
+            if (fieldNumber != 1) {
             } else {
                 // The instance is created lazily, at the first field actually seen, so an input
                 // that carries only unknown fields still produces exactly one object.
@@ -34,7 +34,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
                 continue;
             }
 
-            if (fieldType != 2) {
+            if (fieldNumber != 2) {
             } else {
                 if (value == null) {
                     ams_push.GPMBuyPayReq result = new ams_push.GPMBuyPayReq();
@@ -50,7 +50,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
                 continue;
             }
 
-            if (fieldType != 3) {
+            if (fieldNumber != 3) {
             } else {
                 if (value == null) {
                     ams_push.GPMBuyPayReq result = new ams_push.GPMBuyPayReq();
@@ -66,7 +66,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
                 continue;
             }
 
-            if (fieldType != 4) {
+            if (fieldNumber != 4) {
             } else {
                 if (value == null) {
                     ams_push.GPMBuyPayReq result = new ams_push.GPMBuyPayReq();
@@ -82,7 +82,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
                 continue;
             }
 
-            if (fieldType != 5) {
+            if (fieldNumber != 5) {
             } else {
                 if (value == null) {
                     ams_push.GPMBuyPayReq result = new ams_push.GPMBuyPayReq();
@@ -97,7 +97,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
                 continue;
             }
 
-            if (fieldType != 6) {
+            if (fieldNumber != 6) {
             } else {
                 if (value == null) {
                     ams_push.GPMBuyPayReq result = new ams_push.GPMBuyPayReq();
@@ -112,7 +112,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
                 continue;
             }
 
-            if (fieldType != 7) {
+            if (fieldNumber != 7) {
             } else {
                 if (value == null) {
                     ams_push.GPMBuyPayReq result = new ams_push.GPMBuyPayReq();
@@ -128,7 +128,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
                 continue;
             }
 
-            if (fieldType != 8) {
+            if (fieldNumber != 8) {
             } else {
                 if (value == null) {
                     ams_push.GPMBuyPayReq result = new ams_push.GPMBuyPayReq();
@@ -144,7 +144,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
                 continue;
             }
 
-            if (fieldType != 9) {
+            if (fieldNumber != 9) {
             } else {
                 if (value == null) {
                     ams_push.GPMBuyPayReq result = new ams_push.GPMBuyPayReq();
@@ -159,7 +159,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
                 continue;
             }
 
-            if (fieldType != 10) {
+            if (fieldNumber != 10) {
             } else {
                 if (value == null) {
                     ams_push.GPMBuyPayReq result = new ams_push.GPMBuyPayReq();
@@ -174,7 +174,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
                 continue;
             }
 
-            if (fieldType != 11) {
+            if (fieldNumber != 11) {
             } else {
                 if (value == null) {
                     ams_push.GPMBuyPayReq result = new ams_push.GPMBuyPayReq();
@@ -190,7 +190,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
                 continue;
             }
 
-            if (fieldType != 12) {
+            if (fieldNumber != 12) {
             } else {
                 if (value == null) {
                     ams_push.GPMBuyPayReq result = new ams_push.GPMBuyPayReq();
@@ -205,7 +205,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
                 continue;
             }
 
-            if (fieldType != 13) {
+            if (fieldNumber != 13) {
             } else {
                 if (value == null) {
                     ams_push.GPMBuyPayReq result = new ams_push.GPMBuyPayReq();
@@ -221,7 +221,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
                 continue;
             }
 
-            if (fieldType != 14) {
+            if (fieldNumber != 14) {
             } else {
                 if (value == null) {
                     ams_push.GPMBuyPayReq result = new ams_push.GPMBuyPayReq();
@@ -236,7 +236,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
                 continue;
             }
 
-            if (fieldType != 15) {
+            if (fieldNumber != 15) {
             } else {
                 if (value == null) {
                     ams_push.GPMBuyPayReq result = new ams_push.GPMBuyPayReq();
@@ -251,7 +251,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
                 continue;
             }
 
-            if (fieldType != 16) {
+            if (fieldNumber != 16) {
             } else {
                 if (value == null) {
                     ams_push.GPMBuyPayReq result = new ams_push.GPMBuyPayReq();
@@ -266,7 +266,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
                 continue;
             }
 
-            if (fieldType != 17) {
+            if (fieldNumber != 17) {
             } else {
                 if (value == null) {
                     ams_push.GPMBuyPayReq result = new ams_push.GPMBuyPayReq();
@@ -281,7 +281,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
                 continue;
             }
 
-            if (fieldType != 18) {
+            if (fieldNumber != 18) {
             } else {
                 if (value == null) {
                     ams_push.GPMBuyPayReq result = new ams_push.GPMBuyPayReq();
@@ -296,7 +296,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
                 continue;
             }
 
-            if (fieldType != 19) {
+            if (fieldNumber != 19) {
             } else {
                 if (value == null) {
                     ams_push.GPMBuyPayReq result = new ams_push.GPMBuyPayReq();
@@ -311,7 +311,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
                 continue;
             }
 
-            if (fieldType != 20) {
+            if (fieldNumber != 20) {
             } else {
                 if (value == null) {
                     ams_push.GPMBuyPayReq result = new ams_push.GPMBuyPayReq();
@@ -326,7 +326,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
                 continue;
             }
 
-            if (fieldType != 21) {
+            if (fieldNumber != 21) {
             } else {
                 if (value == null) {
                     ams_push.GPMBuyPayReq result = new ams_push.GPMBuyPayReq();
@@ -342,7 +342,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
                 continue;
             }
 
-            if (fieldType != 22) {
+            if (fieldNumber != 22) {
             } else {
                 if (value == null) {
                     ams_push.GPMBuyPayReq result = new ams_push.GPMBuyPayReq();
@@ -357,7 +357,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
                 continue;
             }
 
-            if (fieldType != 23) {
+            if (fieldNumber != 23) {
             } else {
                 if (value == null) {
                     ams_push.GPMBuyPayReq result = new ams_push.GPMBuyPayReq();
@@ -372,7 +372,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
                 continue;
             }
 
-            if (fieldType != 24) {
+            if (fieldNumber != 24) {
             } else {
                 if (value == null) {
                     ams_push.GPMBuyPayReq result = new ams_push.GPMBuyPayReq();
@@ -387,7 +387,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
                 continue;
             }
 
-            if (fieldType != 25) {
+            if (fieldNumber != 25) {
             } else {
                 if (value == null) {
                     ams_push.GPMBuyPayReq result = new ams_push.GPMBuyPayReq();
@@ -402,7 +402,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
                 continue;
             }
 
-            if (fieldType != 26) {
+            if (fieldNumber != 26) {
             } else {
                 if (value == null) {
                     ams_push.GPMBuyPayReq result = new ams_push.GPMBuyPayReq();
@@ -418,7 +418,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
                 continue;
             }
 
-            if (fieldType != 27) {
+            if (fieldNumber != 27) {
             } else {
                 if (value == null) {
                     ams_push.GPMBuyPayReq result = new ams_push.GPMBuyPayReq();
@@ -434,7 +434,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
                 continue;
             }
 
-            if (fieldType != 28) {
+            if (fieldNumber != 28) {
             } else {
                 if (value == null) {
                     ams_push.GPMBuyPayReq result = new ams_push.GPMBuyPayReq();
@@ -450,7 +450,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
                 continue;
             }
 
-            if (fieldType != 29) {
+            if (fieldNumber != 29) {
             } else {
                 if (value == null) {
                     ams_push.GPMBuyPayReq result = new ams_push.GPMBuyPayReq();
@@ -607,9 +607,9 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
     /// append, and unknown fields become extension data.
     /// </summary>
     private static ams_push.GPMBuyPayRsp Read(ams_push.GPMBuyPayRsp value, ProtoBuf.ProtoReader source) {
-        int fieldType;
-        while ((fieldType = source.ReadFieldHeader()) > 0) {
-            if (fieldType != 1) {
+        int fieldNumber;
+        while ((fieldNumber = source.ReadFieldHeader()) > 0) {
+            if (fieldNumber != 1) {
             } else {
                 if (value == null) {
                     ams_push.GPMBuyPayRsp result = new ams_push.GPMBuyPayRsp();
@@ -624,7 +624,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
                 continue;
             }
 
-            if (fieldType != 2) {
+            if (fieldNumber != 2) {
             } else {
                 if (value == null) {
                     ams_push.GPMBuyPayRsp result = new ams_push.GPMBuyPayRsp();
@@ -641,7 +641,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
                 continue;
             }
 
-            if (fieldType != 3) {
+            if (fieldNumber != 3) {
             } else {
                 if (value == null) {
                     ams_push.GPMBuyPayRsp result = new ams_push.GPMBuyPayRsp();
@@ -657,7 +657,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
                 continue;
             }
 
-            if (fieldType != 4) {
+            if (fieldNumber != 4) {
             } else {
                 if (value == null) {
                     ams_push.GPMBuyPayRsp result = new ams_push.GPMBuyPayRsp();
@@ -673,7 +673,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
                 continue;
             }
 
-            if (fieldType != 5) {
+            if (fieldNumber != 5) {
             } else {
                 if (value == null) {
                     ams_push.GPMBuyPayRsp result = new ams_push.GPMBuyPayRsp();
@@ -689,7 +689,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
                 continue;
             }
 
-            if (fieldType != 6) {
+            if (fieldNumber != 6) {
             } else {
                 if (value == null) {
                     ams_push.GPMBuyPayRsp result = new ams_push.GPMBuyPayRsp();
@@ -704,7 +704,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
                 continue;
             }
 
-            if (fieldType != 7) {
+            if (fieldNumber != 7) {
             } else {
                 if (value == null) {
                     ams_push.GPMBuyPayRsp result = new ams_push.GPMBuyPayRsp();
@@ -720,7 +720,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
                 continue;
             }
 
-            if (fieldType != 8) {
+            if (fieldNumber != 8) {
             } else {
                 if (value == null) {
                     ams_push.GPMBuyPayRsp result = new ams_push.GPMBuyPayRsp();
@@ -735,7 +735,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
                 continue;
             }
 
-            if (fieldType != 9) {
+            if (fieldNumber != 9) {
             } else {
                 if (value == null) {
                     ams_push.GPMBuyPayRsp result = new ams_push.GPMBuyPayRsp();
@@ -751,7 +751,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
                 continue;
             }
 
-            if (fieldType != 10) {
+            if (fieldNumber != 10) {
             } else {
                 if (value == null) {
                     ams_push.GPMBuyPayRsp result = new ams_push.GPMBuyPayRsp();
@@ -766,7 +766,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
                 continue;
             }
 
-            if (fieldType != 11) {
+            if (fieldNumber != 11) {
             } else {
                 if (value == null) {
                     ams_push.GPMBuyPayRsp result = new ams_push.GPMBuyPayRsp();
@@ -781,7 +781,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
                 continue;
             }
 
-            if (fieldType != 12) {
+            if (fieldNumber != 12) {
             } else {
                 if (value == null) {
                     ams_push.GPMBuyPayRsp result = new ams_push.GPMBuyPayRsp();
@@ -797,7 +797,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
                 continue;
             }
 
-            if (fieldType != 13) {
+            if (fieldNumber != 13) {
             } else {
                 if (value == null) {
                     ams_push.GPMBuyPayRsp result = new ams_push.GPMBuyPayRsp();
@@ -893,9 +893,9 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
     /// every other field number is kept as extension data.
     /// </summary>
     private static ams_push.GPMGoodsDetail Read(ams_push.GPMGoodsDetail value, ProtoBuf.ProtoReader source) {
-        int fieldType;
-        while ((fieldType = source.ReadFieldHeader()) > 0) {
-            if (fieldType != 1) {
+        int fieldNumber;
+        while ((fieldNumber = source.ReadFieldHeader()) > 0) {
+            if (fieldNumber != 1) {
             } else {
                 if (value == null) {
                     ams_push.GPMGoodsDetail result = new ams_push.GPMGoodsDetail();
@@ -912,7 +912,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
                 continue;
             }
 
-            if (fieldType != 2) {
+            if (fieldNumber != 2) {
             } else {
                 if (value == null) {
                     ams_push.GPMGoodsDetail result = new ams_push.GPMGoodsDetail();
@@ -928,7 +928,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
                 continue;
             }
 
-            if (fieldType != 3) {
+            if (fieldNumber != 3) {
             } else {
                 if (value == null) {
                     ams_push.GPMGoodsDetail result = new ams_push.GPMGoodsDetail();
@@ -944,7 +944,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
                 continue;
             }
 
-            if (fieldType != 4) {
+            if (fieldNumber != 4) {
             } else {
                 if (value == null) {
                     ams_push.GPMGoodsDetail result = new ams_push.GPMGoodsDetail();
@@ -960,7 +960,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
                 continue;
             }
 
-            if (fieldType != 5) {
+            if (fieldNumber != 5) {
             } else {
                 if (value == null) {
                     ams_push.GPMGoodsDetail result = new ams_push.GPMGoodsDetail();
